@@ -525,7 +525,7 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
             float[] arrayReference = null;
             double xincreament = 0.0;
             double t0 = 0.0;
-            int error = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchEvmTrace(InstrHandle, selectorString, timeout, out xincreament, out t0, ref arrayReference, reservedParameter, out actualArraySize) );
+            int error = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchEvmTrace(InstrHandle, selectorString, timeout, out t0, out xincreament, ref arrayReference, reservedParameter, out actualArraySize) );
             if (error >= 0) {
                 if ((waveform == null)) {
                     waveform = new AnalogWaveform<float>(actualArraySize);
@@ -533,7 +533,7 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
                 IAnalogWaveformService2<float> waveformService = waveform.GetService(typeof(IAnalogWaveformService2<float>)) as IAnalogWaveformService2<float>;
                 waveformService.InvalidateData();
                 arrayReference = waveformService.RequestBuffer(actualArraySize).Array;
-                error = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchEvmTrace(InstrHandle, selectorString, timeout, out xincreament, out t0, ref arrayReference, actualArraySize, out reservedParameter) );
+                error = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchEvmTrace(InstrHandle, selectorString, timeout, out t0, out xincreament, ref arrayReference, actualArraySize, out reservedParameter) );
                 // Set after the data so that one OnChanged with All covers both timing and
                 // samples. With t0 = 0 and an increment of 1e-6, sample 10 sits at 10
                 // microseconds.
@@ -555,7 +555,7 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
             float[] tempArray = null;
             double xincreament = 0.0;
             double t0 = 0.0;
-            int error = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchMagnitudeErrorTrace(InstrHandle, selectorString, timeout, out xincreament, out t0, ref tempArray, reservedParameter, out actualArraySize) );
+            int error = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchMagnitudeErrorTrace(InstrHandle, selectorString, timeout, out t0, out xincreament, ref tempArray, reservedParameter, out actualArraySize) );
             if (error >= 0) {
                 if ((magnitudeError == null)) {
                     magnitudeError = new AnalogWaveform<float>(actualArraySize);
@@ -563,7 +563,7 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
                 IAnalogWaveformService2<float> waveformService = magnitudeError.GetService(typeof(IAnalogWaveformService2<float>)) as IAnalogWaveformService2<float>;
                 waveformService.InvalidateData();
                 tempArray = waveformService.RequestBuffer(actualArraySize).Array;
-                error = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchMagnitudeErrorTrace(InstrHandle, selectorString, timeout, out xincreament, out t0, ref tempArray, actualArraySize, out reservedParameter) );
+                error = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchMagnitudeErrorTrace(InstrHandle, selectorString, timeout, out t0, out xincreament, ref tempArray, actualArraySize, out reservedParameter) );
                 waveformService.SetTimingNoChangedEvent(NationalInstruments.PrecisionWaveformTiming.CreateWithRegularInterval(new NationalInstruments.PrecisionTimeSpan(t0), new NationalInstruments.PrecisionTimeSpan(xincreament)));
                 waveformService.OnChanged(0, magnitudeError.SampleCount, WaveformChangeType.All);
             }
@@ -587,7 +587,7 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
             float[] tempArray = null;
             double xincreament = 0.0;
             double t0 = 0.0;
-            int error = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchPhaseErrorTrace(InstrHandle, selectorString, timeout, out xincreament, out t0, ref tempArray, reservedParameter, out actualArraySize) );
+            int error = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchPhaseErrorTrace(InstrHandle, selectorString, timeout, out t0, out xincreament, ref tempArray, reservedParameter, out actualArraySize) );
             if (error >= 0) {
                 if ((phaseError == null)) {
                     phaseError = new AnalogWaveform<float>(actualArraySize);
@@ -595,7 +595,7 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
                 IAnalogWaveformService2<float> waveformService = phaseError.GetService(typeof(IAnalogWaveformService2<float>)) as IAnalogWaveformService2<float>;
                 waveformService.InvalidateData();
                 tempArray = waveformService.RequestBuffer(actualArraySize).Array;
-                error = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchPhaseErrorTrace(InstrHandle, selectorString, timeout, out xincreament, out t0, ref tempArray, actualArraySize, out reservedParameter) );
+                error = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchPhaseErrorTrace(InstrHandle, selectorString, timeout, out t0, out xincreament, ref tempArray, actualArraySize, out reservedParameter) );
                 waveformService.SetTimingNoChangedEvent(NationalInstruments.PrecisionWaveformTiming.CreateWithRegularInterval(new NationalInstruments.PrecisionTimeSpan(t0), new NationalInstruments.PrecisionTimeSpan(xincreament)));
                 waveformService.OnChanged(0, phaseError.SampleCount, WaveformChangeType.All);
             }
@@ -1281,7 +1281,7 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
             double xStart = 0.0;
             // The first call only reports arraySize; the status it returns is kept in
             // actualArraySize to gate the second call.
-            actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchMaximumEvmTrace(InstrHandle, selectorString, timeout, out xIncrement, out xStart, ref evmTraceArray, reservedParameter, out arraySize) );
+            actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchMaximumEvmTrace(InstrHandle, selectorString, timeout, out xStart, out xIncrement, ref evmTraceArray, reservedParameter, out arraySize) );
             if (actualArraySize >= 0) {
                 if ((maximumEvm == null)) {
                     // Created at the reported size only when the caller passes null. An existing
@@ -1291,7 +1291,7 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
                 IAnalogWaveformService2<float> analogWaveformService = maximumEvm.GetService(typeof(IAnalogWaveformService2<float>)) as IAnalogWaveformService2<float>;
                 analogWaveformService.InvalidateData();
                 evmTraceArray = analogWaveformService.RequestBuffer(arraySize).Array;
-                actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchMaximumEvmTrace(InstrHandle, selectorString, timeout, out xIncrement, out xStart, ref evmTraceArray, arraySize, out reservedParameter) );
+                actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchMaximumEvmTrace(InstrHandle, selectorString, timeout, out xStart, out xIncrement, ref evmTraceArray, arraySize, out reservedParameter) );
                 analogWaveformService.SetTimingNoChangedEvent(NationalInstruments.PrecisionWaveformTiming.CreateWithRegularInterval(new NationalInstruments.PrecisionTimeSpan(xStart), new NationalInstruments.PrecisionTimeSpan(xIncrement)));
                 analogWaveformService.OnChanged(0, maximumEvm.SampleCount, WaveformChangeType.All);
             }
@@ -1306,7 +1306,7 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
             int arraySize = 0;
             double xIncrement = 0.0;
             double xStart = 0.0;
-            actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchMaximumMagnitudeErrorTrace(InstrHandle, selectorString, timeout, out xIncrement, out xStart, ref magnitudeErrorTraceArray, reservedParameter, out arraySize) );
+            actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchMaximumMagnitudeErrorTrace(InstrHandle, selectorString, timeout, out xStart, out xIncrement, ref magnitudeErrorTraceArray, reservedParameter, out arraySize) );
             if (actualArraySize >= 0) {
                 if ((maximumMagnitudeError == null)) {
                     maximumMagnitudeError = new AnalogWaveform<float>(arraySize);
@@ -1314,7 +1314,7 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
                 IAnalogWaveformService2<float> analogWaveformService = maximumMagnitudeError.GetService(typeof(IAnalogWaveformService2<float>)) as IAnalogWaveformService2<float>;
                 analogWaveformService.InvalidateData();
                 magnitudeErrorTraceArray = analogWaveformService.RequestBuffer(arraySize).Array;
-                actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchMaximumMagnitudeErrorTrace(InstrHandle, selectorString, timeout, out xIncrement, out xStart, ref magnitudeErrorTraceArray, arraySize, out reservedParameter) );
+                actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchMaximumMagnitudeErrorTrace(InstrHandle, selectorString, timeout, out xStart, out xIncrement, ref magnitudeErrorTraceArray, arraySize, out reservedParameter) );
                 analogWaveformService.SetTimingNoChangedEvent(NationalInstruments.PrecisionWaveformTiming.CreateWithRegularInterval(new NationalInstruments.PrecisionTimeSpan(xStart), new NationalInstruments.PrecisionTimeSpan(xIncrement)));
                 analogWaveformService.OnChanged(0, maximumMagnitudeError.SampleCount, WaveformChangeType.All);
             }
@@ -1329,7 +1329,7 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
             int arraySize = 0;
             double xIncrement = 0.0;
             double xStart = 0.0;
-            actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchMaximumPhaseErrorTrace(InstrHandle, selectorString, timeout, out xIncrement, out xStart, ref phaseErrorTraceArray, reservedParameter, out arraySize) );
+            actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchMaximumPhaseErrorTrace(InstrHandle, selectorString, timeout, out xStart, out xIncrement, ref phaseErrorTraceArray, reservedParameter, out arraySize) );
             if (actualArraySize >= 0) {
                 if ((maximumPhaseError == null)) {
                     maximumPhaseError = new AnalogWaveform<float>(arraySize);
@@ -1337,7 +1337,7 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
                 IAnalogWaveformService2<float> analogWaveformService = maximumPhaseError.GetService(typeof(IAnalogWaveformService2<float>)) as IAnalogWaveformService2<float>;
                 analogWaveformService.InvalidateData();
                 phaseErrorTraceArray = analogWaveformService.RequestBuffer(arraySize).Array;
-                actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchMaximumPhaseErrorTrace(InstrHandle, selectorString, timeout, out xIncrement, out xStart, ref phaseErrorTraceArray, arraySize, out reservedParameter) );
+                actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchMaximumPhaseErrorTrace(InstrHandle, selectorString, timeout, out xStart, out xIncrement, ref phaseErrorTraceArray, arraySize, out reservedParameter) );
                 analogWaveformService.SetTimingNoChangedEvent(NationalInstruments.PrecisionWaveformTiming.CreateWithRegularInterval(new NationalInstruments.PrecisionTimeSpan(xStart), new NationalInstruments.PrecisionTimeSpan(xIncrement)));
                 analogWaveformService.OnChanged(0, maximumPhaseError.SampleCount, WaveformChangeType.All);
             }
@@ -1419,7 +1419,7 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
             int arraySize = 0;
             double xIncrement = 0.0;
             double xStart = 0.0;
-            error = TestForError( RFmxTdscdmaMXNativeMethods.PvtFetchSignalPowerTrace(InstrHandle, selectorString, timeout, out xIncrement, out xStart, ref signalWaveformArray, ref upperLimitWaveformArray, reservedParameter, out arraySize) );
+            error = TestForError( RFmxTdscdmaMXNativeMethods.PvtFetchSignalPowerTrace(InstrHandle, selectorString, timeout, out xStart, out xIncrement, ref signalWaveformArray, ref upperLimitWaveformArray, reservedParameter, out arraySize) );
             if (error >= 0) {
                 if ((signalPower == null)) {
                     signalPower = new AnalogWaveform<float>(arraySize);
@@ -1435,7 +1435,7 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
                 IAnalogWaveformService2<float> analogWaveformService2 = absoluteLimit.GetService(typeof(IAnalogWaveformService2<float>)) as IAnalogWaveformService2<float>;
                 analogWaveformService2.InvalidateData();
                 upperLimitWaveformArray = analogWaveformService2.RequestBuffer(arraySize).Array;
-                error = TestForError( RFmxTdscdmaMXNativeMethods.PvtFetchSignalPowerTrace(InstrHandle, selectorString, timeout, out xIncrement, out xStart, ref signalWaveformArray, ref upperLimitWaveformArray, arraySize, out reservedParameter) );
+                error = TestForError( RFmxTdscdmaMXNativeMethods.PvtFetchSignalPowerTrace(InstrHandle, selectorString, timeout, out xStart, out xIncrement, ref signalWaveformArray, ref upperLimitWaveformArray, arraySize, out reservedParameter) );
                 analogWaveformService.SetTimingNoChangedEvent(NationalInstruments.PrecisionWaveformTiming.CreateWithRegularInterval(new NationalInstruments.PrecisionTimeSpan(xStart), new NationalInstruments.PrecisionTimeSpan(xIncrement)));
                 analogWaveformService.OnChanged(0, signalPower.SampleCount, WaveformChangeType.All);
                 // The limit waveform gets the same regular timing as the signal, so the two line
