@@ -1,0 +1,26 @@
+namespace NationalInstruments.RFmx.TdscdmaMX
+{
+    /// <summary>
+    /// Represents the Channel Power (CHP) measurement of a signal configuration.
+    /// </summary>
+    public sealed class RFmxTdscdmaMXChp : RFmxTdscdmaMXSubObject
+    {
+        RFmxTdscdmaMXChpConfiguration _config;
+        RFmxTdscdmaMXChpResults _results;
+
+        internal RFmxTdscdmaMXChp(RFmxTdscdmaMX session) : base(session)
+        {
+            _config = new RFmxTdscdmaMXChpConfiguration(session);
+            _results = new RFmxTdscdmaMXChpResults(session);
+        }
+
+        /// <summary>
+        /// Returns the configuration of the Channel Power (CHP) measurement.
+        /// </summary>
+        public RFmxTdscdmaMXChpConfiguration Configuration { get { return _config; } }
+        /// <summary>
+        /// Returns the results of the Channel Power (CHP) measurement.
+        /// </summary>
+        public RFmxTdscdmaMXChpResults Results { get { return _results; } }
+    }
+}
