@@ -133,11 +133,11 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Tests
             {
                 RFmxTdscdmaMX signal = instr.GetTdscdmaSignalConfiguration();
                 RFmxException error = Assert.Throws<RFmxException>(() => signal.Chp.Results.FetchCarrierAbsolutePower("result::none", 10.0, out _));
-                string code = error.Message.Substring(error.Message.LastIndexOf(' ') + 1);
-                signal.GetErrorString(int.Parse(code), out string text);
-                Assert.StartsWith("TD-SCDMA measurement error: ", error.Message);
-                Assert.Contains(text.Split('.')[0], error.Message);
-                Assert.Contains("Error code: -", error.Message);
+                int code = int.Parse(error.Message.Substring(error.Message.LastIndexOf(' ') + 1));
+                signal.GetErrorString(code, out string text);
+                Assert.StartsWith("TD-SCDMA measurement error: No record for result \"none\"", error.Message);
+                Assert.EndsWith("Error code: " + code, error.Message);
+                Assert.True(code < 0 && text.Length > 0);
 
                 signal.GetError(out int pending, out string pendingText);
                 signal.GetWarning(out int warning, out _);

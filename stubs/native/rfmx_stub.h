@@ -108,6 +108,11 @@ int32 stub_out_f32(float32 *out, int32 arraySize, const float32 *values, int32 n
 int32 stub_out_f64(float64 *out, int32 arraySize, const float64 *values, int32 n, int32 *actual);
 int32 stub_out_i32(int32 *out, int32 arraySize, const int32 *values, int32 n, int32 *actual);
 
+/* rfmx_core.c: extra exports for the managed instrument-session stand-in. The default signal is named
+ * "default@TDSCDMA" (any case) or "". A signal that exists reports 64 instances. */
+STUB_API int32 STUB_CALL RFmxInstrStub_CheckIfSignalExists(niRFmxInstrHandle h, const char *signalName, int32 *exists, int32 *numberOfInstances);
+STUB_API int32 STUB_CALL RFmxInstrStub_CreateDefaultSignalConfiguration(niRFmxInstrHandle h, const char *signalName, int32 numberOfInstancesLog2PlusOne);
+
 /* rfmx_results.c: a result id read through GetAttributeF64/I32. Returns 1 and sets *status (and
  * *value when *status >= 0) when id is a result id; returns 0 when it is not. */
 int stub_result_attribute(niRFmxInstrHandle handle, const char *selector, int32 id, float64 *value, int32 *status);
