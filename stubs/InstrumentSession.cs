@@ -54,8 +54,6 @@ namespace NationalInstruments.RFmx.InstrMX
 
         public RFmxInstrMXImpl Impl { get; }
 
-        public bool IsDisposed => _handle.IsClosed;
-
         public RFmxInstrMXHandle DangerousGetSafeHandle()
         {
             return _handle;
