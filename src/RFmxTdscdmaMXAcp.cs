@@ -5,22 +5,36 @@ namespace NationalInstruments.RFmx.TdscdmaMX
     /// </summary>
     public sealed class RFmxTdscdmaMXAcp : RFmxTdscdmaMXSubObject
     {
-        RFmxTdscdmaMXAcpConfiguration _config;
-        RFmxTdscdmaMXAcpResults _results;
+        private RFmxTdscdmaMXAcpConfiguration _configuration;
+        private RFmxTdscdmaMXAcpResults _results;
 
-        internal RFmxTdscdmaMXAcp(RFmxTdscdmaMX session) : base(session)
+        internal RFmxTdscdmaMXAcp(RFmxTdscdmaMX session)
+                : base(session)
         {
-            _config = new RFmxTdscdmaMXAcpConfiguration(session);
+            _configuration = new RFmxTdscdmaMXAcpConfiguration(session);
             _results = new RFmxTdscdmaMXAcpResults(session);
         }
 
         /// <summary>
         /// Returns the configuration of the Adjacent Channel Power (ACP) measurement.
         /// </summary>
-        public RFmxTdscdmaMXAcpConfiguration Configuration { get { return _config; } }
+        public RFmxTdscdmaMXAcpConfiguration Configuration
+        {
+            get
+            {
+                return _configuration;
+            }
+        }
+
         /// <summary>
         /// Returns the results of the Adjacent Channel Power (ACP) measurement.
         /// </summary>
-        public RFmxTdscdmaMXAcpResults Results { get { return _results; } }
+        public RFmxTdscdmaMXAcpResults Results
+        {
+            get
+            {
+                return _results;
+            }
+        }
     }
 }

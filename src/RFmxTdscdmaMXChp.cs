@@ -5,22 +5,36 @@ namespace NationalInstruments.RFmx.TdscdmaMX
     /// </summary>
     public sealed class RFmxTdscdmaMXChp : RFmxTdscdmaMXSubObject
     {
-        RFmxTdscdmaMXChpConfiguration _config;
-        RFmxTdscdmaMXChpResults _results;
+        private RFmxTdscdmaMXChpConfiguration _configuration;
+        private RFmxTdscdmaMXChpResults _results;
 
-        internal RFmxTdscdmaMXChp(RFmxTdscdmaMX session) : base(session)
+        internal RFmxTdscdmaMXChp(RFmxTdscdmaMX session)
+                : base(session)
         {
-            _config = new RFmxTdscdmaMXChpConfiguration(session);
+            _configuration = new RFmxTdscdmaMXChpConfiguration(session);
             _results = new RFmxTdscdmaMXChpResults(session);
         }
 
         /// <summary>
         /// Returns the configuration of the Channel Power (CHP) measurement.
         /// </summary>
-        public RFmxTdscdmaMXChpConfiguration Configuration { get { return _config; } }
+        public RFmxTdscdmaMXChpConfiguration Configuration
+        {
+            get
+            {
+                return _configuration;
+            }
+        }
+
         /// <summary>
         /// Returns the results of the Channel Power (CHP) measurement.
         /// </summary>
-        public RFmxTdscdmaMXChpResults Results { get { return _results; } }
+        public RFmxTdscdmaMXChpResults Results
+        {
+            get
+            {
+                return _results;
+            }
+        }
     }
 }

@@ -5,22 +5,36 @@ namespace NationalInstruments.RFmx.TdscdmaMX
     /// </summary>
     public sealed class RFmxTdscdmaMXObw : RFmxTdscdmaMXSubObject
     {
-        RFmxTdscdmaMXObwConfiguration _config;
-        RFmxTdscdmaMXObwResults _results;
+        private RFmxTdscdmaMXObwConfiguration _configuration;
+        private RFmxTdscdmaMXObwResults _results;
 
-        internal RFmxTdscdmaMXObw(RFmxTdscdmaMX session) : base(session)
+        internal RFmxTdscdmaMXObw(RFmxTdscdmaMX session)
+                : base(session)
         {
-            _config = new RFmxTdscdmaMXObwConfiguration(session);
+            _configuration = new RFmxTdscdmaMXObwConfiguration(session);
             _results = new RFmxTdscdmaMXObwResults(session);
         }
 
         /// <summary>
         /// Returns the configuration of the Occupied Bandwidth (OBW) measurement.
         /// </summary>
-        public RFmxTdscdmaMXObwConfiguration Configuration { get { return _config; } }
+        public RFmxTdscdmaMXObwConfiguration Configuration
+        {
+            get
+            {
+                return _configuration;
+            }
+        }
+
         /// <summary>
         /// Returns the results of the Occupied Bandwidth (OBW) measurement.
         /// </summary>
-        public RFmxTdscdmaMXObwResults Results { get { return _results; } }
+        public RFmxTdscdmaMXObwResults Results
+        {
+            get
+            {
+                return _results;
+            }
+        }
     }
 }

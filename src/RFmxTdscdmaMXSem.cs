@@ -5,22 +5,36 @@ namespace NationalInstruments.RFmx.TdscdmaMX
     /// </summary>
     public sealed class RFmxTdscdmaMXSem : RFmxTdscdmaMXSubObject
     {
-        RFmxTdscdmaMXSemConfiguration _config;
-        RFmxTdscdmaMXSemResults _results;
+        private RFmxTdscdmaMXSemConfiguration _configuration;
+        private RFmxTdscdmaMXSemResults _results;
 
-        internal RFmxTdscdmaMXSem(RFmxTdscdmaMX session) : base(session)
+        internal RFmxTdscdmaMXSem(RFmxTdscdmaMX session)
+                : base(session)
         {
-            _config = new RFmxTdscdmaMXSemConfiguration(session);
+            _configuration = new RFmxTdscdmaMXSemConfiguration(session);
             _results = new RFmxTdscdmaMXSemResults(session);
         }
 
         /// <summary>
         /// Returns the configuration of the Spectral Emission Mask (SEM) measurement.
         /// </summary>
-        public RFmxTdscdmaMXSemConfiguration Configuration { get { return _config; } }
+        public RFmxTdscdmaMXSemConfiguration Configuration
+        {
+            get
+            {
+                return _configuration;
+            }
+        }
+
         /// <summary>
         /// Returns the results of the Spectral Emission Mask (SEM) measurement.
         /// </summary>
-        public RFmxTdscdmaMXSemResults Results { get { return _results; } }
+        public RFmxTdscdmaMXSemResults Results
+        {
+            get
+            {
+                return _results;
+            }
+        }
     }
 }

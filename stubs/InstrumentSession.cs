@@ -86,11 +86,6 @@ namespace NationalInstruments.RFmx.InstrMX
             }
         }
 
-        public void Close()
-        {
-            Dispose();
-        }
-
         public void Dispose()
         {
             if (!_handle.IsClosed)
