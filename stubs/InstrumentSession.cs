@@ -91,6 +91,11 @@ namespace NationalInstruments.RFmx.InstrMX
             if (!_handle.IsClosed)
             {
                 RemoveCurrentResourceFromMap();
+                // The signals go first, while the handle they delete through is still open.
+                foreach (ISignalConfiguration signal in _signals.ToArray())
+                {
+                    (signal as IDisposable)?.Dispose();
+                }
                 _signals.Clear();
                 _handle.Dispose();
             }

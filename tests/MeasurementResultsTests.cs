@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using NationalInstruments;
 using NationalInstruments.RFmx.InstrMX;
 using NationalInstruments.RFmx.TdscdmaMX;
@@ -63,6 +64,35 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Tests
             _signal.GetAttributeDouble(string.Empty, (int)RFmxTdscdmaMXPropertyId.ModAccResultsCompositeRho, out double rhoAttribute);
             Assert.Equal(10e3, frequencyError, 3);
             Assert.Equal(1.0, rhoAttribute, 6);
+        }
+
+        [Fact]
+        public void RecordReplacedWhileItsResultsAreFetchedGivesWholeResults()
+        {
+            ComplexWaveform<ComplexSingle>[] records = new ComplexWaveform<ComplexSingle>[2];
+            for (int r = 0; r < records.Length; r++)
+            {
+                ComplexSingle[] samples = new ComplexSingle[40000];
+                Array.Fill(samples, new ComplexSingle(0.1f * (r + 1), 0f));
+                records[r] = ComplexWaveform<ComplexSingle>.FromArray1D(samples);
+                records[r].PrecisionTiming = PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(StartTime), new PrecisionTimeSpan(SampleInterval));
+            }
+            _signal.AnalyzeIQ1Waveform(string.Empty, string.Empty, records[0], true, 0);
+            Thread analyser = new Thread(() =>
+            {
+                for (int i = 0; i < 1000; i++)
+                {
+                    _signal.AnalyzeIQ1Waveform(string.Empty, string.Empty, records[i % 2], true, 0);
+                }
+            });
+            analyser.Start();
+            int mixed = 0;
+            while (analyser.IsAlive)
+            {
+                _signal.ModAcc.Results.FetchCompositeEvm(string.Empty, 10, out double rmsEvm, out _, out _, out _, out _, out _, out _);
+                mixed += rmsEvm == 0 ? 0 : 1;
+            }
+            Assert.Equal(0, mixed);
         }
 
         [Fact]

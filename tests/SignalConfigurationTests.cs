@@ -11,8 +11,10 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Tests
         [Fact]
         public void SameNameGivesSameObjectAndEmptyNamesAreRefused()
         {
+            RFmxTdscdmaMX outlived;
             using (RFmxInstrMX instr = new RFmxInstrMX("SignalTests1", string.Empty))
             {
+                outlived = instr.GetTdscdmaSignalConfiguration("B");
                 RFmxTdscdmaMX first = instr.GetTdscdmaSignalConfiguration("A");
                 Assert.Same(first, instr.GetTdscdmaSignalConfiguration("signal::A"));
                 Assert.Same(instr.GetTdscdmaSignalConfiguration(), instr.GetTdscdmaSignalConfiguration("default@TDSCDMA"));
@@ -26,6 +28,8 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Tests
                 Assert.Throws<ObjectDisposedException>(() => first.ConfigureFrequency(string.Empty, 1e9));
                 Assert.NotSame(first, instr.GetTdscdmaSignalConfiguration("A"));
             }
+            outlived.Dispose();
+            Assert.True(outlived.IsDisposed);
         }
 
         [Fact]
@@ -154,6 +158,7 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Tests
                 Assert.Throws<ArgumentNullException>(() => signal.ConfigureFrequency(null, 1e9));
                 Assert.Throws<ArgumentException>(() => signal.ConfigureFrequency("signal::other", 1e9));
                 Assert.Throws<ArgumentException>(() => signal.ConfigureUserDefinedChannelArray(string.Empty, new int[2], new RFmxTdscdmaMXChannelType[3], null, null, null));
+                Assert.Throws<ArgumentException>(() => signal.ConfigureUserDefinedChannelArray(string.Empty, new[] { 5, 6 }, new RFmxTdscdmaMXChannelType[0], null, null, null));
             }
         }
     }

@@ -47,9 +47,9 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
         }
 
         /// <summary>
-        /// Null or empty arrays are skipped. The method returns the length that all the non-empty
-        /// arrays share, or 0 when none are non-empty; a differing length throws with the names of
-        /// the non-null arrays.
+        /// Null arrays are skipped. The method returns the length that all the non-null arrays
+        /// share, or 0 when all are null; a differing length, an empty array among them included,
+        /// throws with the names of the non-null arrays.
         /// </summary>
         public static int ValidateArrayParameterSizesAreEqual(string[] arrayParamterNames, params Array[] arrayParameters)
         {
@@ -57,7 +57,7 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
             int commonSize = -1;
             foreach (var parameter in arrayParameters)
             {
-                if (parameter != null && parameter.Length != 0)
+                if (parameter != null)
                 {
                     if (commonSize == -1)
                     {

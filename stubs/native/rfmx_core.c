@@ -15,8 +15,8 @@
  * units) are accepted and not stored. Measurement results (Fetch* and result ids read through
  * GetAttributeF64/I32) are in rfmx_results.c.
  *
- * Build: gcc -shared -fPIC -O2 rfmx_core.c rfmx_results.c -lm (uses a pthread mutex for the list
- * of sessions and the global error).
+ * Build: gcc -shared -fPIC -O2 rfmx_core.c rfmx_results.c -lm (uses pthread mutexes: one for the
+ * list of sessions and the global error, one that serialises the entry points).
  */
 #include "rfmx_stub.h"
 
@@ -78,6 +78,11 @@ static stub_session *g_sessions;
 static int32 g_error_code;
 static char g_error_text[1024];
 static pthread_mutex_t g_lock = PTHREAD_MUTEX_INITIALIZER;
+static pthread_mutex_t g_call_lock = PTHREAD_MUTEX_INITIALIZER;
+static __thread int g_call_depth;
+
+void stub_lock(void) { if (g_call_depth++ == 0) pthread_mutex_lock(&g_call_lock); }
+void stub_unlock(int *held) { (void)held; if (--g_call_depth == 0) pthread_mutex_unlock(&g_call_lock); }
 
 /* ---------------------------------------------------------------- strings */
 
@@ -178,6 +183,7 @@ static const char *code_text(int32 code)
 STUB_API int32 STUB_CALL RFmxTDSCDMA_GetError(niRFmxInstrHandle instrumentHandle, int32 *errorCode,
                                               int32 errorDescriptionBufferSize, char *errorDescription)
 {
+    STUB_LOCKED;
     stub_session *s = stub_session_of(instrumentHandle);
     int32 *code = s ? &s->error_code : &g_error_code;
     char *text = s ? s->error_text : g_error_text;
@@ -393,6 +399,7 @@ STUB_API int32 STUB_CALL RFmxTDSCDMA_Close(niRFmxInstrHandle instrumentHandle, i
 STUB_API int32 STUB_CALL RFmxInstrStub_CheckIfSignalExists(niRFmxInstrHandle h, const char *signalName,
                                                            int32 *exists, int32 *numberOfInstances)
 {
+    STUB_LOCKED;
     stub_session *s = stub_session_of(h);
     char key[STUB_NAME_LENGTH];
     int found;
@@ -407,6 +414,7 @@ STUB_API int32 STUB_CALL RFmxInstrStub_CheckIfSignalExists(niRFmxInstrHandle h, 
 STUB_API int32 STUB_CALL RFmxInstrStub_CreateDefaultSignalConfiguration(niRFmxInstrHandle h, const char *signalName,
                                                                         int32 numberOfInstancesLog2PlusOne)
 {
+    STUB_LOCKED;
     stub_session *s = stub_session_of(h);
     char key[STUB_NAME_LENGTH];
     (void)numberOfInstancesLog2PlusOne;
@@ -419,6 +427,7 @@ STUB_API int32 STUB_CALL RFmxInstrStub_CreateDefaultSignalConfiguration(niRFmxIn
 
 STUB_API int32 STUB_CALL RFmxTDSCDMA_CreateSignalConfiguration(niRFmxInstrHandle instrumentHandle, const char *signalName)
 {
+    STUB_LOCKED;
     stub_session *s = stub_session_of(instrumentHandle);
     char key[STUB_NAME_LENGTH];
     if (!s) return bad_handle(instrumentHandle);
@@ -432,6 +441,7 @@ STUB_API int32 STUB_CALL RFmxTDSCDMA_CreateSignalConfiguration(niRFmxInstrHandle
 STUB_API int32 STUB_CALL RFmxTDSCDMA_CloneSignalConfiguration(niRFmxInstrHandle instrumentHandle,
                                                               const char *oldSignalName, const char *newSignalName)
 {
+    STUB_LOCKED;
     stub_session *s = stub_session_of(instrumentHandle);
     char oldKey[STUB_NAME_LENGTH], newKey[STUB_NAME_LENGTH];
     stub_signal *from, *to;
@@ -457,6 +467,7 @@ STUB_API int32 STUB_CALL RFmxTDSCDMA_CloneSignalConfiguration(niRFmxInstrHandle 
 
 STUB_API int32 STUB_CALL RFmxTDSCDMA_DeleteSignalConfiguration(niRFmxInstrHandle instrumentHandle, const char *signalName)
 {
+    STUB_LOCKED;
     stub_session *s = stub_session_of(instrumentHandle);
     char key[STUB_NAME_LENGTH];
     stub_signal **p;
@@ -563,7 +574,7 @@ int32 stub_out_i32(int32 *out, int32 arraySize, const int32 *values, int32 n, in
 /* ---------------------------------------------------------------- attribute entry points */
 
 /* Opens the handle and the selector into s and p, or returns the error. */
-#define RESOLVE(h, sel) stub_session *s; stub_selector p; \
+#define RESOLVE(h, sel) STUB_LOCKED; stub_session *s; stub_selector p; \
     int32 st_ = stub_resolve((h), (sel), &s, &p); if (st_ < 0) return st_; (void)s
 #define I32(id, v) set_i32(p.signal, p.rest, (id), (v))
 #define F64(id, v) set_f64(p.signal, p.rest, (id), (v))
@@ -1062,6 +1073,7 @@ STUB_API int32 STUB_CALL RFmxTDSCDMA_AnalyzeSpectrum(niRFmxInstrHandle instrumen
 STUB_API int32 STUB_CALL RFmxTDSCDMA_WaitForMeasurementComplete(niRFmxInstrHandle instrumentHandle, const char *selectorString,
                                                                 float64 timeout)
 {
+    STUB_LOCKED;
     (void)timeout;
     return stub_resolve_record(instrumentHandle, selectorString, NULL, NULL, NULL);
 }
@@ -1069,6 +1081,7 @@ STUB_API int32 STUB_CALL RFmxTDSCDMA_WaitForMeasurementComplete(niRFmxInstrHandl
 STUB_API int32 STUB_CALL RFmxTDSCDMA_CheckMeasurementStatus(niRFmxInstrHandle instrumentHandle, const char *selectorString,
                                                             int32 *done)
 {
+    STUB_LOCKED;
     int32 status = stub_resolve_record(instrumentHandle, selectorString, NULL, NULL, NULL);
     if (done) *done = status >= 0;
     return status;

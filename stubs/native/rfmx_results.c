@@ -3,7 +3,7 @@
  * ("niRFmxTDSCDMA.dll"): every Fetch entry point (ModAcc, CDA, PVT, SlotPower, ACP, CHP, OBW, SEM) and
  * stub_result_attribute (a result id read through GetAttributeF64/I32). It is NOT the real library and
  * does no real demodulation: each result is one of a few plain statistics of the record kept by
- * rfmx_core.c, computed afresh on every fetch. Plain C99 + libm.
+ * rfmx_core.c, computed afresh on every fetch. C99 (and the GNU cleanup attribute of STUB_LOCKED) + libm.
  *
  * Records: IQ samples s_k = I_k + jQ_k in sqrt(mW), k = 0..n-1, sample k at time x0 + k*dx;
  *          or a spectrum (bins in dBm from start x0 with step dx), which serves ACP/CHP/OBW/SEM only.
@@ -589,10 +589,10 @@ static int32 out_spectrum(ctx *c, float64 *x0, float64 *dx, float32 *out, int32 
 #define API STUB_API int32 STUB_CALL
 #define ARGS niRFmxInstrHandle instrumentHandle, const char *selectorString, float64 timeout
 #define OPEN_IQ(name) \
-    ctx c; int32 status = open_ctx(instrumentHandle, selectorString, timeout, &c, name, 1); \
+    STUB_LOCKED; ctx c; int32 status = open_ctx(instrumentHandle, selectorString, timeout, &c, name, 1); \
     if (status < 0) return status
 #define OPEN_SPECTRUM(name) \
-    ctx c; int32 status = open_spectrum(instrumentHandle, selectorString, timeout, &c, name); \
+    STUB_LOCKED; ctx c; int32 status = open_spectrum(instrumentHandle, selectorString, timeout, &c, name); \
     if (status < 0) return status
 #define DONE(st) do { int32 r_ = (st); close_ctx(&c); return r_ < 0 ? r_ : status; } while (0)
 

@@ -90,6 +90,11 @@ typedef struct stub_selector {
 
 /* rfmx_core.c */
 stub_session *stub_session_of(niRFmxInstrHandle handle);   /* NULL when the handle is not open */
+/* One lock serialises the entry points (the C# side calls concurrently, even on one signal): STUB_LOCKED
+ * holds it from there to the end of the enclosing block; nested holds on one thread are counted. */
+void stub_lock(void);
+void stub_unlock(int *held);
+#define STUB_LOCKED int stub_held_ __attribute__((cleanup(stub_unlock))) = (stub_lock(), 1)
 /* Sets the session's (or, for a NULL session, the global) last error and returns code. */
 int32 stub_error(stub_session *session, int32 code, const char *format, ...);
 /* Opens the handle and resolves the selector; on failure returns the error status (already set). */
