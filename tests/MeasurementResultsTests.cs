@@ -87,11 +87,12 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Tests
             });
             analyser.Start();
             int mixed = 0;
-            while (analyser.IsAlive)
+            for (int i = 0; i < 500; i++)
             {
                 _signal.ModAcc.Results.FetchCompositeEvm(string.Empty, 10, out double rmsEvm, out _, out _, out _, out _, out _, out _);
                 mixed += rmsEvm == 0 ? 0 : 1;
             }
+            analyser.Join();
             Assert.Equal(0, mixed);
         }
 
