@@ -135,16 +135,16 @@ internal static partial class RFmxTdscdmaMXNativeMethods
     {
         // Pinning a null or empty array yields a null pointer. arraySize is passed as given, not
         // taken from y.Length, so the caller must keep it in line with the buffer.
-        fixed (float* ySpan = y)
+        fixed (float* yPtr = y)
         {
             if (IsSixtyFourBitProcess)
             {
                 // The spectrum is described by x0 and dx, so bin i sits at x0 + i * dx. For
                 // example, x0 = -5e6 and dx = 1e3 put bin 10 at -4.99e6.
-                return ACPFetchSpectrum64(instrumentHandle, selectorString, timeout, out x0, out dx, ySpan, arraySize, out actualArraySize);
+                return ACPFetchSpectrum64(instrumentHandle, selectorString, timeout, out x0, out dx, yPtr, arraySize, out actualArraySize);
             }
 
-            return ACPFetchSpectrum32(instrumentHandle, selectorString, timeout, out x0, out dx, ySpan, arraySize, out actualArraySize);
+            return ACPFetchSpectrum32(instrumentHandle, selectorString, timeout, out x0, out dx, yPtr, arraySize, out actualArraySize);
         }
     }
 
@@ -309,18 +309,14 @@ internal static partial class RFmxTdscdmaMXNativeMethods
         return ConfigureSoftwareEdgeTrigger32(instrumentHandle, selectorString, triggerDelay, enableTrigger);
     }
 
-    /// <summary>
-    /// The native entry points use the shorter name ConfigureUplinkScrambling, not the name of this
-    /// method.
-    /// </summary>
     internal static int ConfigureUplinkScramblingCode(RFmxInstrMXHandle instrumentHandle, string? selectorString, int uplinkScramblingCode)
     {
         if (IsSixtyFourBitProcess)
         {
-            return ConfigureUplinkScrambling64(instrumentHandle, selectorString, uplinkScramblingCode);
+            return ConfigureUplinkScramblingCode64(instrumentHandle, selectorString, uplinkScramblingCode);
         }
 
-        return ConfigureUplinkScrambling32(instrumentHandle, selectorString, uplinkScramblingCode);
+        return ConfigureUplinkScramblingCode32(instrumentHandle, selectorString, uplinkScramblingCode);
     }
 
     internal static int ConfigureUserDefinedChannel(RFmxInstrMXHandle instrumentHandle, string? selectorString, int slotIndex, int channelType, int slotFormat, int modulationType, int channelizationCode)
@@ -402,14 +398,14 @@ internal static partial class RFmxTdscdmaMXNativeMethods
     internal static unsafe int CHPFetchSpectrum(RFmxInstrMXHandle instrumentHandle, string? selectorString, double timeout, out double x0, out double dx, ref float[] spectrum, int arraySize, out int actualArraySize)
     {
         // arraySize is sent unchanged and is not checked against spectrum.Length.
-        fixed (float* spectrumSpan = spectrum)
+        fixed (float* spectrumPtr = spectrum)
         {
             if (IsSixtyFourBitProcess)
             {
-                return CHPFetchSpectrum64(instrumentHandle, selectorString, timeout, out x0, out dx, spectrumSpan, arraySize, out actualArraySize);
+                return CHPFetchSpectrum64(instrumentHandle, selectorString, timeout, out x0, out dx, spectrumPtr, arraySize, out actualArraySize);
             }
 
-            return CHPFetchSpectrum32(instrumentHandle, selectorString, timeout, out x0, out dx, spectrumSpan, arraySize, out actualArraySize);
+            return CHPFetchSpectrum32(instrumentHandle, selectorString, timeout, out x0, out dx, spectrumPtr, arraySize, out actualArraySize);
         }
     }
 
@@ -736,22 +732,22 @@ internal static partial class RFmxTdscdmaMXNativeMethods
     {
         // The nesting order of the fixed blocks does not matter. The pointers are passed in the
         // order the native signature expects, with the slot index first.
-        fixed (int* detectedSpreadingFactorSpan = detectedSpreadingFactor)
+        fixed (int* detectedSpreadingFactorPtr = detectedSpreadingFactor)
         {
-            fixed (int* detectedSlotIndexSpan = detectedSlotIndex)
+            fixed (int* detectedSlotIndexPtr = detectedSlotIndex)
             {
-                fixed (int* detectedModulationTypeSpan = detectedModulationType)
+                fixed (int* detectedModulationTypePtr = detectedModulationType)
                 {
                     // Any null or empty array becomes a null pointer here. arraySize is not
                     // derived from any of the array lengths.
-                    fixed (int* detectedChannelizationCodeSpan = detectedChannelizationCode)
+                    fixed (int* detectedChannelizationCodePtr = detectedChannelizationCode)
                     {
                         if (IsSixtyFourBitProcess)
                         {
-                            return ModAccFetchDetectedChannelArray64(instrumentHandle, selectorString, timeout, detectedSlotIndexSpan, detectedSpreadingFactorSpan, detectedModulationTypeSpan, detectedChannelizationCodeSpan, arraySize, out actualArraySize);
+                            return ModAccFetchDetectedChannelArray64(instrumentHandle, selectorString, timeout, detectedSlotIndexPtr, detectedSpreadingFactorPtr, detectedModulationTypePtr, detectedChannelizationCodePtr, arraySize, out actualArraySize);
                         }
 
-                        return ModAccFetchDetectedChannelArray32(instrumentHandle, selectorString, timeout, detectedSlotIndexSpan, detectedSpreadingFactorSpan, detectedModulationTypeSpan, detectedChannelizationCodeSpan, arraySize, out actualArraySize);
+                        return ModAccFetchDetectedChannelArray32(instrumentHandle, selectorString, timeout, detectedSlotIndexPtr, detectedSpreadingFactorPtr, detectedModulationTypePtr, detectedChannelizationCodePtr, arraySize, out actualArraySize);
                     }
                 }
             }

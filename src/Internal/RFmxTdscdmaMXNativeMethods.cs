@@ -12,7 +12,7 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static partial class RFmxTdscdmaMXNativeMethods
 	{
-		#region UniquePrivateConstantInSession
+		#region NativeLibraryNames
 		/// <summary>
 		/// Every declaration whose name ends in 32 binds to this library name, so changing it
 		/// redirects all of them together. It has to stay a compile-time constant, because
@@ -201,10 +201,10 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
 		private static extern Int32 ConfigureSoftwareEdgeTrigger64(RFmxInstrMXHandle instrumentHandle, string selectorString, double triggerDelay, Int32 enableTrigger);
 		// RFMXTDSCDMAMX_API int32 RFmxTDSCDMA_CfgUplinkScramblingCode(niRFmxInstrHandle instrumentHandle, char selectorString[], int32 uplinkScramblingCode);
 		[DllImport(NativeDllName32/*"niRFmxTDSCDMA.dll"*/, CallingConvention = CallingConvention.StdCall, EntryPoint = "RFmxTDSCDMA_CfgUplinkScramblingCode")]
-		private static extern Int32 ConfigureUplinkScrambling32(RFmxInstrMXHandle instrumentHandle, string selectorString, Int32 uplinkScramblingCode);
+		private static extern Int32 ConfigureUplinkScramblingCode32(RFmxInstrMXHandle instrumentHandle, string selectorString, Int32 uplinkScramblingCode);
 		// RFMXTDSCDMAMX_API int32 RFmxTDSCDMA_CfgUplinkScramblingCode(niRFmxInstrHandle instrumentHandle, char selectorString[], int32 uplinkScramblingCode);
 		[DllImport(NativeDllName64/*"niRFmxTDSCDMA.dll"*/, CallingConvention = CallingConvention.StdCall, EntryPoint = "RFmxTDSCDMA_CfgUplinkScramblingCode")]
-		private static extern Int32 ConfigureUplinkScrambling64(RFmxInstrMXHandle instrumentHandle, string selectorString, Int32 uplinkScramblingCode);
+		private static extern Int32 ConfigureUplinkScramblingCode64(RFmxInstrMXHandle instrumentHandle, string selectorString, Int32 uplinkScramblingCode);
 		// RFMXTDSCDMAMX_API int32 RFmxTDSCDMA_CfgUserDefinedChannel(niRFmxInstrHandle instrumentHandle, char selectorString[], int32 slotIndex, int32 channelType, int32 slotFormat, int32 modulationType, int32 channelizationCode);
 		[DllImport(NativeDllName32/*"niRFmxTDSCDMA.dll"*/, CallingConvention = CallingConvention.StdCall, EntryPoint = "RFmxTDSCDMA_CfgUserDefinedChannel")]
 		private static extern Int32 ConfigureUserDefinedChannel32(RFmxInstrMXHandle instrumentHandle, string selectorString, Int32 slotIndex, Int32 channelType, Int32 slotFormat, Int32 modulationType, Int32 channelizationCode);
@@ -224,7 +224,7 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
 		[DllImport(NativeDllName64/*"niRFmxTDSCDMA.dll"*/, CallingConvention = CallingConvention.StdCall, EntryPoint = "RFmxTDSCDMA_CheckMeasurementStatus")]
 		private static extern Int32 CheckMeasurementStatus64(RFmxInstrMXHandle instrumentHandle, string selectorString, out Int32 done);
 		#endregion
-		#region CHPAttributeAccessors
+		#region CHPConfigure
 
 		// RFMXTDSCDMAMX_API int32 RFmxTDSCDMA_CHPCfgAveraging(niRFmxInstrHandle instrumentHandle, char selectorString[], int32 averagingEnabled, int32 averagingCount, int32 averagingType);
 		[DllImport(NativeDllName32/*"niRFmxTDSCDMA.dll"*/, CallingConvention = CallingConvention.StdCall, EntryPoint = "RFmxTDSCDMA_CHPCfgAveraging")]
@@ -353,7 +353,7 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
 		[DllImport(NativeDllName64/*"niRFmxTDSCDMA.dll"*/, CallingConvention = CallingConvention.StdCall, EntryPoint = "RFmxTDSCDMA_Initiate")]
 		private static extern Int32 Initiate64(RFmxInstrMXHandle instrumentHandle, string selectorString, string resultName);
 		#endregion
-		#region ModAccAttributeAccessors
+		#region ModAccConfigure
 
 		// RFMXTDSCDMAMX_API int32 RFmxTDSCDMA_ModAccCfgSynchronizationModeAndInterval(niRFmxInstrHandle instrumentHandle, char selectorString[], int32 synchronizationMode, int32 measurementOffset, int32 measurementLength);
 		[DllImport(NativeDllName32/*"niRFmxTDSCDMA.dll"*/, CallingConvention = CallingConvention.StdCall, EntryPoint = "RFmxTDSCDMA_ModAccCfgSynchronizationModeAndInterval")]
@@ -443,7 +443,7 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
 		[DllImport(NativeDllName64/*"niRFmxTDSCDMA.dll"*/, CallingConvention = CallingConvention.StdCall, EntryPoint = "RFmxTDSCDMA_ModAccFetchConstellationTrace")]
 		private static extern unsafe Int32 ModAccFetchConstellationTrace64(RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, ComplexSingle* recoveredWaveform, int arraySize, out int actualArraySize);
 		#endregion
-		#region OBWAttributeAccessors
+		#region OBWConfigure
 
 		// RFMXTDSCDMAMX_API int32 RFmxTDSCDMA_OBWCfgAveraging(niRFmxInstrHandle instrumentHandle, char selectorString[], int32 averagingEnabled, int32 averagingCount, int32 averagingType);
 		[DllImport(NativeDllName32/*"niRFmxTDSCDMA.dll"*/, CallingConvention = CallingConvention.StdCall, EntryPoint = "RFmxTDSCDMA_OBWCfgAveraging")]
@@ -494,7 +494,7 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
 		[DllImport(NativeDllName64/*"niRFmxTDSCDMA.dll"*/, CallingConvention = CallingConvention.StdCall, EntryPoint = "RFmxTDSCDMA_ResetAttribute")]
 		private static extern Int32 ResetAttribute64(RFmxInstrMXHandle instrumentHandle, string selectorString, Int32 attributeIdentifier);
 		#endregion
-		#region RelatedToSELOrCHPOrOBWOrACPOrSEMOrSPOrModAccOrCDAOrPVT
+		#region SelectMeasurements
 
 		// RFMXTDSCDMAMX_API int32 RFmxTDSCDMA_SelectMeasurements(niRFmxInstrHandle instrumentHandle, char selectorString[], uInt32 measurements, RFmxTDSCDMAMXBoolean enableAllTraces);
 		[DllImport(NativeDllName32/*"niRFmxTDSCDMA.dll"*/, CallingConvention = CallingConvention.StdCall, EntryPoint = "RFmxTDSCDMA_SelectMeasurements")]
@@ -503,7 +503,7 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
 		[DllImport(NativeDllName64/*"niRFmxTDSCDMA.dll"*/, CallingConvention = CallingConvention.StdCall, EntryPoint = "RFmxTDSCDMA_SelectMeasurements")]
 		private static extern Int32 SelectMeasurements64(RFmxInstrMXHandle instrumentHandle, string selectorString, UInt32 measurements, int enableAllTraces);
 		#endregion
-		#region SEMAttributeAccessors
+		#region SEMConfigure
 
 		// RFMXTDSCDMAMX_API int32 RFmxTDSCDMA_SEMCfgAveraging(niRFmxInstrHandle instrumentHandle, char selectorString[], int32 averagingEnabled, int32 averagingCount, int32 averagingType);
 		[DllImport(NativeDllName32/*"niRFmxTDSCDMA.dll"*/, CallingConvention = CallingConvention.StdCall, EntryPoint = "RFmxTDSCDMA_SEMCfgAveraging")]
@@ -646,7 +646,7 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
 		// RFMXTDSCDMAMX_API int32 RFmxTDSCDMA_AnalyzeSpectrum(niRFmxInstrHandle instrumentHandle, char selectorString[], const char resultName[], float64 x0, float64 dx, const float32 y[], int32 numberOfSamples, RFmxTDSCDMAMXBoolean reset, RFmxTDSCDMAMXBoolean* averagingDone);
 		[DllImport(NativeDllName64/*"niRFmxTDSCDMA.dll"*/, CallingConvention = CallingConvention.StdCall, EntryPoint = "RFmxTDSCDMA_AnalyzeSpectrum")]
 		private static extern Int32 AnalyzeSpectrum64(RFmxInstrMXHandle instrumentHandle, string selectorString, string resultName, double x0, double dx, [In]Single[] y, int numberOfSamples, int reset, out int averagingDone);
-		#region NewATB
+		#region AdditionalFunctions
 
 		// RFMXTDSCDMAMX_API int32 RFmxTDSCDMA_ModAccCfgAveraging(niRFmxInstrHandle InstrHandle, char selectorString[], int32 averagingEnabled, int32 averagingCount);
 		[DllImport(NativeDllName32/*"niRFmxTDSCDMA.dll"*/, CallingConvention = CallingConvention.StdCall, EntryPoint = "RFmxTDSCDMA_ModAccCfgAveraging")]
