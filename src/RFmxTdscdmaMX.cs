@@ -2952,7 +2952,7 @@ namespace NationalInstruments.RFmx.TdscdmaMX
                 // reported first. The common length returned is what gets passed on as the element
                 // count. Null arrays are handed to the check as they are; how they count is
                 // decided there.
-                int numberOfSubblocks = Internal.RFmxTdscdmaMXParameterCheck.ValidateArrayParameterSizesAreEqual(new string[5] { "slotIndex", "channelType", "slotFormat", "modulationType", "channelizationCode" }, new Array[5] { slotIndex, channelType, slotFormat, modulationType, channelizationCode });
+                int arraySize = Internal.RFmxTdscdmaMXParameterCheck.ValidateArrayParameterSizesAreEqual(new string[5] { "slotIndex", "channelType", "slotFormat", "modulationType", "channelizationCode" }, new Array[5] { slotIndex, channelType, slotFormat, modulationType, channelizationCode });
                 string selectorStringFromSession = Internal.RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, _signalConfigurationName);
                 // The null case is kept as null rather than becoming an empty array, so the impl
                 // sees the same null-or-not state the caller passed.
@@ -2978,7 +2978,7 @@ namespace NationalInstruments.RFmx.TdscdmaMX
                 // The impl's argument order differs from this method's parameter list: the
                 // converted channel types sit second and the modulation types fourth. The count
                 // goes last.
-                return Impl.ConfigureUserDefinedChannelArray(selectorStringFromSession, slotIndex, channelTypeAsIntFromUser, slotFormat, modulationTypeAsIntFromUser, channelizationCode, numberOfSubblocks);
+                return Impl.ConfigureUserDefinedChannelArray(selectorStringFromSession, slotIndex, channelTypeAsIntFromUser, slotFormat, modulationTypeAsIntFromUser, channelizationCode, arraySize);
             }
             finally
             {
@@ -4372,11 +4372,11 @@ namespace NationalInstruments.RFmx.TdscdmaMX
             try
             {
                 SessionFunctionLock.EnterReadLock();
-                string instanceName = Internal.RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, SignalConfigurationName);
+                string selectorStringFromSession = Internal.RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, SignalConfigurationName);
                 // Unlike the obsolete AnalyzeIQ, a null resultName is rejected here before the
                 // waveform reaches the impl. reserved is passed through unchanged.
                 Internal.RFmxTdscdmaMXParameterCheck.ValidateNotNull(resultName, "resultName");
-                return Impl.AnalyzeIQ1Waveform(instanceName, resultName, iq, reset, reserved);
+                return Impl.AnalyzeIQ1Waveform(selectorStringFromSession, resultName, iq, reset, reserved);
             }
             finally
             {
@@ -4407,11 +4407,11 @@ namespace NationalInstruments.RFmx.TdscdmaMX
             try
             {
                 SessionFunctionLock.EnterReadLock();
-                string instanceName = Internal.RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, SignalConfigurationName);
+                string selectorStringFromSession = Internal.RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, SignalConfigurationName);
                 // This mirrors AnalyzeIQ1Waveform: selector first, then resultName must be
                 // non-null, then the spectrum is forwarded.
                 Internal.RFmxTdscdmaMXParameterCheck.ValidateNotNull(resultName, "resultName");
-                return Impl.AnalyzeSpectrum1Waveform(instanceName, resultName, spectrum, reset, reserved);
+                return Impl.AnalyzeSpectrum1Waveform(selectorStringFromSession, resultName, spectrum, reset, reserved);
             }
             finally
             {

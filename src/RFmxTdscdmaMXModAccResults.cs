@@ -55,8 +55,8 @@ namespace NationalInstruments.RFmx.TdscdmaMX
                 for (int i = 0; i < detectedModulationType_converted.Length; ++i)
                 {
                     // A C# enum cast does not check its input. An integer with no named member,
-                    // for example 2 when only QPSK (0) and 8PSK (1) are named, comes through as an
-                    // unnamed enum value and does not throw.
+                    // for example 3 when only QPSK (0), 8PSK (1) and 16QAM (2) are named, comes
+                    // through as an unnamed enum value and does not throw.
                     detectedModulationType[i] = ((RFmxTdscdmaMXModAccDetectedModulationType)detectedModulationType_converted[i]);
                 }
             }

@@ -44,10 +44,10 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 				// The caller's selector is validated and rewritten against this session's signal
 				// configuration name before use. The property store therefore gets the rewritten
 				// form, never the raw argument.
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				// The status code is returned unchanged and nothing is thrown for a failing code.
 				// Callers must check it before relying on value.
-				return Session.Properties.GetBool(RFmxTdscdmaMXPropertyId.PvtMeasurementEnabled, SelectorString, out value);
+				return Session.Properties.GetBool(RFmxTdscdmaMXPropertyId.PvtMeasurementEnabled, newSelectorString, out value);
 			} 
 			finally
 			{
@@ -79,8 +79,8 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 				Session.SessionFunctionLock.EnterReadLock();
 				// The selector is rewritten before the write, so the property store only ever
 				// receives the session-qualified form.
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				return Session.Properties.SetBool(RFmxTdscdmaMXPropertyId.PvtMeasurementEnabled, SelectorString, value);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				return Session.Properties.SetBool(RFmxTdscdmaMXPropertyId.PvtMeasurementEnabled, newSelectorString, value);
 			} 
 			finally
 			{
@@ -110,11 +110,11 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				int valueRaw;
 				// The property store is read as a raw int, and the enum is produced by a cast
 				// afterward.
-				int errorCode=Session.Properties.GetInt(RFmxTdscdmaMXPropertyId.PvtMeasurementMethod, SelectorString, out valueRaw);
+				int errorCode=Session.Properties.GetInt(RFmxTdscdmaMXPropertyId.PvtMeasurementMethod, newSelectorString, out valueRaw);
 				// The cast is unchecked. An int with no matching member still becomes an enum
 				// value, and value is assigned even when errorCode reports a failure.
 				value=(RFmxTdscdmaMXPvtMeasurementMethod)valueRaw;
@@ -148,10 +148,10 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				// The enum is sent as its underlying int. The member values of the measurement
 				// method enum must stay equal to the numbers the property store expects.
-				return Session.Properties.SetInt(RFmxTdscdmaMXPropertyId.PvtMeasurementMethod, SelectorString, (int)value);
+				return Session.Properties.SetInt(RFmxTdscdmaMXPropertyId.PvtMeasurementMethod, newSelectorString, (int)value);
 			} 
 			finally
 			{
@@ -181,11 +181,11 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				int valueRaw;
 				// This uses the same raw int read as the measurement method, with no check on the
 				// returned number.
-				int errorCode=Session.Properties.GetInt(RFmxTdscdmaMXPropertyId.PvtRrcFilterEnabled, SelectorString, out valueRaw);
+				int errorCode=Session.Properties.GetInt(RFmxTdscdmaMXPropertyId.PvtRrcFilterEnabled, newSelectorString, out valueRaw);
 				// This is an unchecked cast, assigned even on a failing errorCode. A value other
 				// than Enabled or Disabled passes through unnoticed.
 				value=(RFmxTdscdmaMXPvtRRCFilterEnabled)valueRaw;
@@ -219,10 +219,10 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				// Enabled and Disabled are written by their int values, so reordering or
 				// renumbering that enum changes what gets stored.
-				return Session.Properties.SetInt(RFmxTdscdmaMXPropertyId.PvtRrcFilterEnabled, SelectorString, (int)value);
+				return Session.Properties.SetInt(RFmxTdscdmaMXPropertyId.PvtRrcFilterEnabled, newSelectorString, (int)value);
 			} 
 			finally
 			{
@@ -252,11 +252,11 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				int valueRaw;
 				// The averaging enabled setting is stored as an int rather than a bool, unlike the
 				// measurement enabled and all traces properties.
-				int errorCode=Session.Properties.GetInt(RFmxTdscdmaMXPropertyId.PvtAveragingEnabled, SelectorString, out valueRaw);
+				int errorCode=Session.Properties.GetInt(RFmxTdscdmaMXPropertyId.PvtAveragingEnabled, newSelectorString, out valueRaw);
 				// This is an unchecked cast, assigned even when the read fails.
 				value=(RFmxTdscdmaMXPvtAveragingEnabled)valueRaw;
 				return errorCode;
@@ -289,10 +289,10 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				// The int value of the enum is written directly. The averaging count is stored
 				// separately and is not touched here.
-				return Session.Properties.SetInt(RFmxTdscdmaMXPropertyId.PvtAveragingEnabled, SelectorString, (int)value);
+				return Session.Properties.SetInt(RFmxTdscdmaMXPropertyId.PvtAveragingEnabled, newSelectorString, (int)value);
 			} 
 			finally
 			{
@@ -324,10 +324,10 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				// The count is returned as a plain int and is not checked against the documented
 				// range of 1 to 32767.
-				return Session.Properties.GetInt(RFmxTdscdmaMXPropertyId.PvtAveragingCount, SelectorString, out value);
+				return Session.Properties.GetInt(RFmxTdscdmaMXPropertyId.PvtAveragingCount, newSelectorString, out value);
 			} 
 			finally
 			{
@@ -355,10 +355,10 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				// There is no client-side range check. Zero, negative or larger counts reach the
 				// property store, and any rejection shows up only in the returned status code.
-				return Session.Properties.SetInt(RFmxTdscdmaMXPropertyId.PvtAveragingCount, SelectorString, value);
+				return Session.Properties.SetInt(RFmxTdscdmaMXPropertyId.PvtAveragingCount, newSelectorString, value);
 			} 
 			finally
 			{
@@ -388,10 +388,10 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				int valueRaw;
 				// The averaging type is read as a raw int, then cast to Rms or Log below.
-				int errorCode=Session.Properties.GetInt(RFmxTdscdmaMXPropertyId.PvtAveragingType, SelectorString, out valueRaw);
+				int errorCode=Session.Properties.GetInt(RFmxTdscdmaMXPropertyId.PvtAveragingType, newSelectorString, out valueRaw);
 				// This is an unchecked cast, assigned even when errorCode reports a failure.
 				value=(RFmxTdscdmaMXPvtAveragingType)valueRaw;
 				return errorCode;
@@ -424,10 +424,10 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				// Rms and Log are sent as their int values. Per the all traces summary, this type
 				// matters when that mode is off.
-				return Session.Properties.SetInt(RFmxTdscdmaMXPropertyId.PvtAveragingType, SelectorString, (int)value);
+				return Session.Properties.SetInt(RFmxTdscdmaMXPropertyId.PvtAveragingType, newSelectorString, (int)value);
 			} 
 			finally
 			{
@@ -459,11 +459,11 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				// This is a plain bool property, distinct from the int-backed averaging enabled
 				// setting. When false, the pre-averaged traces are combined using the averaging
 				// type property.
-				return Session.Properties.GetBool(RFmxTdscdmaMXPropertyId.PvtAllTracesEnabled, SelectorString, out value);
+				return Session.Properties.GetBool(RFmxTdscdmaMXPropertyId.PvtAllTracesEnabled, newSelectorString, out value);
 			} 
 			finally
 			{
@@ -492,10 +492,10 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				// Writing true switches all peak power traces to RMS or Log averaging. Writing
 				// false falls back to averaging by the averaging type property.
-				return Session.Properties.SetBool(RFmxTdscdmaMXPropertyId.PvtAllTracesEnabled, SelectorString, value);
+				return Session.Properties.SetBool(RFmxTdscdmaMXPropertyId.PvtAllTracesEnabled, newSelectorString, value);
 			} 
 			finally
 			{
@@ -526,10 +526,10 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				// Per the summary, zero is a special value. It switches parallelism off rather
 				// than meaning that no thread runs.
-				return Session.Properties.GetInt(RFmxTdscdmaMXPropertyId.PvtNumberOfAnalysisThreads, SelectorString, out value);
+				return Session.Properties.GetInt(RFmxTdscdmaMXPropertyId.PvtNumberOfAnalysisThreads, newSelectorString, out value);
 			} 
 			finally
 			{
@@ -558,10 +558,10 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				// The value is passed through unchecked, so zero and negative numbers reach the
 				// property store unchanged. The default is 1.
-				return Session.Properties.SetInt(RFmxTdscdmaMXPropertyId.PvtNumberOfAnalysisThreads, SelectorString, value);
+				return Session.Properties.SetInt(RFmxTdscdmaMXPropertyId.PvtNumberOfAnalysisThreads, newSelectorString, value);
 			} 
 			finally
 			{
@@ -591,10 +591,10 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				// Only a getter is shown for the segment count. The documented range is 0 to 12,
 				// and the default of 0 means no segments are measured.
-				return Session.Properties.GetInt(RFmxTdscdmaMXPropertyId.PvtNumberOfSegments, SelectorString, out value);
+				return Session.Properties.GetInt(RFmxTdscdmaMXPropertyId.PvtNumberOfSegments, newSelectorString, out value);
 			} 
 			finally
 			{
@@ -623,11 +623,11 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				// The start time is relative to the center of the active part of the measured
 				// subframe. A negative value lies before that center, and the documented default
 				// differs for test231a6.
-				return Session.Properties.GetDouble(RFmxTdscdmaMXPropertyId.PvtSegmentStart, SelectorString, out value);
+				return Session.Properties.GetDouble(RFmxTdscdmaMXPropertyId.PvtSegmentStart, newSelectorString, out value);
 			} 
 			finally
 			{
@@ -656,10 +656,10 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				// The stop time is measured from the same center as the start time. Only a getter
 				// is shown, and the start and stop values are not cross-checked here.
-				return Session.Properties.GetDouble(RFmxTdscdmaMXPropertyId.PvtSegmentStop, SelectorString, out value);
+				return Session.Properties.GetDouble(RFmxTdscdmaMXPropertyId.PvtSegmentStop, newSelectorString, out value);
 			} 
 			finally
 			{
@@ -689,10 +689,10 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				// This goes through the implementation call instead of the property store, while
 				// affecting the same measurement method setting as SetMeasurementMethod.
-				return Session.Impl.PvtConfigureMeasurementMethod(SelectorString, (int)measurementMethod);
+				return Session.Impl.PvtConfigureMeasurementMethod(newSelectorString, (int)measurementMethod);
 			} 
 			finally
 			{
@@ -738,10 +738,10 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				// Enabled, count and type are written in one call. The count is forwarded even
 				// when averaging is disabled, where the documentation says it is ignored.
-				return Session.Impl.PvtConfigureAveraging(SelectorString, (int)averagingEnabled, averagingCount, (int)averagingType);
+				return Session.Impl.PvtConfigureAveraging(newSelectorString, (int)averagingEnabled, averagingCount, (int)averagingType);
 			} 
 			finally
 			{

@@ -41,11 +41,11 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 				// Only the read side of the lock is held, so result reads may overlap
 				// configuration calls on the same session.
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				int valueRaw;
 				// The pass or fail status is read as a raw int, and its documented default is
 				// None.
-				int errorCode=Session.Properties.GetInt(RFmxTdscdmaMXPropertyId.PvtResultsMeasurementStatus, SelectorString, out valueRaw);
+				int errorCode=Session.Properties.GetInt(RFmxTdscdmaMXPropertyId.PvtResultsMeasurementStatus, newSelectorString, out valueRaw);
 				// This is an unchecked cast, assigned even when the read fails. Check errorCode
 				// before trusting the status.
 				value=(RFmxTdscdmaMXPvtMeasurementStatus)valueRaw;
@@ -82,10 +82,10 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				// The value is in dBm, taken over subframes with a GPRS or EGPRS payload, from mid
 				// port to mid downtime.
-				return Session.Properties.GetDouble(RFmxTdscdmaMXPropertyId.PvtResultsMeanAbsoluteOnPower, SelectorString, out value);
+				return Session.Properties.GetDouble(RFmxTdscdmaMXPropertyId.PvtResultsMeanAbsoluteOnPower, newSelectorString, out value);
 			} 
 			finally
 			{
@@ -116,10 +116,10 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				// The value is in dBm, taken over subframes with a DATA DS payload. It is the off
 				// counterpart of the on power above.
-				return Session.Properties.GetDouble(RFmxTdscdmaMXPropertyId.PvtResultsMeanAbsoluteOffPower, SelectorString, out value);
+				return Session.Properties.GetDouble(RFmxTdscdmaMXPropertyId.PvtResultsMeanAbsoluteOffPower, newSelectorString, out value);
 			} 
 			finally
 			{
@@ -150,10 +150,10 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				// The value is in dBm. It is the highest moving average over a one useful symbol
 				// window across all subframes.
-				return Session.Properties.GetDouble(RFmxTdscdmaMXPropertyId.PvtResultsMaximumAbsolutePower, SelectorString, out value);
+				return Session.Properties.GetDouble(RFmxTdscdmaMXPropertyId.PvtResultsMaximumAbsolutePower, newSelectorString, out value);
 			} 
 			finally
 			{
@@ -184,10 +184,10 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				// The value is in dBm. It is the lowest moving average over the same one symbol
 				// window as the maximum.
-				return Session.Properties.GetDouble(RFmxTdscdmaMXPropertyId.PvtResultsMinimumAbsolutePower, SelectorString, out value);
+				return Session.Properties.GetDouble(RFmxTdscdmaMXPropertyId.PvtResultsMinimumAbsolutePower, newSelectorString, out value);
 			} 
 			finally
 			{
@@ -217,10 +217,10 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				// The width is reported in seconds and counts only the subframes where the GPRS or
 				// EGPRS burst is on.
-				return Session.Properties.GetDouble(RFmxTdscdmaMXPropertyId.PvtResultsBurstWidth, SelectorString, out value);
+				return Session.Properties.GetDouble(RFmxTdscdmaMXPropertyId.PvtResultsBurstWidth, newSelectorString, out value);
 			} 
 			finally
 			{
@@ -254,11 +254,11 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				int valueRaw;
 				// The segment status is read as an int; success means every symbol lies inside the
 				// 1.6 microsecond window.
-				int errorCode=Session.Properties.GetInt(RFmxTdscdmaMXPropertyId.PvtResultsSegmentStatus, SelectorString, out valueRaw);
+				int errorCode=Session.Properties.GetInt(RFmxTdscdmaMXPropertyId.PvtResultsSegmentStatus, newSelectorString, out valueRaw);
 				// This is an unchecked cast, assigned even on a failing errorCode.
 				value=(RFmxTdscdmaMXPvtSegmentStatus)valueRaw;
 				return errorCode;
@@ -293,9 +293,9 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				// The margin is reported in seconds, per the remarks.
-				return Session.Properties.GetDouble(RFmxTdscdmaMXPropertyId.PvtResultsSegmentMargin, SelectorString, out value);
+				return Session.Properties.GetDouble(RFmxTdscdmaMXPropertyId.PvtResultsSegmentMargin, newSelectorString, out value);
 			} 
 			finally
 			{
@@ -326,10 +326,10 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				// The remarks give seconds as the unit, while the summary speaks of microseconds.
 				// The number returned is whatever the property store holds.
-				return Session.Properties.GetDouble(RFmxTdscdmaMXPropertyId.PvtResultsSegmentMarginTime, SelectorString, out value);
+				return Session.Properties.GetDouble(RFmxTdscdmaMXPropertyId.PvtResultsSegmentMarginTime, newSelectorString, out value);
 			} 
 			finally
 			{
@@ -359,9 +359,9 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				// The mean power of the segment is in dBm.
-				return Session.Properties.GetDouble(RFmxTdscdmaMXPropertyId.PvtResultsSegmentMeanAbsolutePower, SelectorString, out value);
+				return Session.Properties.GetDouble(RFmxTdscdmaMXPropertyId.PvtResultsSegmentMeanAbsolutePower, newSelectorString, out value);
 			} 
 			finally
 			{
@@ -391,10 +391,10 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				// The value is in dBm, the maximum of a one useful symbol moving average over the
 				// segment.
-				return Session.Properties.GetDouble(RFmxTdscdmaMXPropertyId.PvtResultsSegmentMaximumAbsolutePower, SelectorString, out value);
+				return Session.Properties.GetDouble(RFmxTdscdmaMXPropertyId.PvtResultsSegmentMaximumAbsolutePower, newSelectorString, out value);
 			} 
 			finally
 			{
@@ -424,10 +424,10 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				// The value is in dBm, the minimum of the same moving average used for the segment
 				// maximum.
-				return Session.Properties.GetDouble(RFmxTdscdmaMXPropertyId.PvtResultsSegmentMinimumAbsolutePower, SelectorString, out value);
+				return Session.Properties.GetDouble(RFmxTdscdmaMXPropertyId.PvtResultsSegmentMinimumAbsolutePower, newSelectorString, out value);
 			} 
 			finally
 			{
@@ -457,10 +457,10 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				// The documented range of 0 to 127 is not checked here. The value is passed
 				// through as read.
-				return Session.Properties.GetInt(RFmxTdscdmaMXPropertyId.PvtResultsMidambleCode, SelectorString, out value);
+				return Session.Properties.GetInt(RFmxTdscdmaMXPropertyId.PvtResultsMidambleCode, newSelectorString, out value);
 			} 
 			finally
 			{
@@ -490,10 +490,10 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				// The shift is counted in samples at 25.6 MHz. For example, a shift of 256 equals
 				// 256 / 25.6e6 s, which is 10 microseconds.
-				return Session.Properties.GetInt(RFmxTdscdmaMXPropertyId.PvtResultsMidambleShift, SelectorString, out value);
+				return Session.Properties.GetInt(RFmxTdscdmaMXPropertyId.PvtResultsMidambleShift, newSelectorString, out value);
 			} 
 			finally
 			{
@@ -549,11 +549,11 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 				// The read lock stays held for the whole fetch, including any wait up to timeout.
 				// An exclusive holder of the session lock is blocked for that long.
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				// The six arrays are passed by ref, so the implementation may assign new array
 				// instances. Read the references after return rather than keeping the ones passed
 				// in.
-				return Session.Impl.PvtFetchSegmentMeasurementArray(SelectorString, timeout, ref segmentStatus, ref segmentMargin, ref segmentMarginTime, ref segmentMeanAbsolutePower, ref segmentMaximumAbsolutePower, ref segmentMinimumAbsolutePower);
+				return Session.Impl.PvtFetchSegmentMeasurementArray(newSelectorString, timeout, ref segmentStatus, ref segmentMargin, ref segmentMarginTime, ref segmentMeanAbsolutePower, ref segmentMaximumAbsolutePower, ref segmentMinimumAbsolutePower);
 			} 
 			finally
 			{
@@ -590,10 +590,10 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				// Both waveforms are passed by ref and may be replaced by the implementation. Use
 				// the references as they stand after the call.
-				return Session.Impl.PvtFetchSignalPowerTrace(SelectorString, timeout, ref signalPower, ref absoluteLimit);
+				return Session.Impl.PvtFetchSignalPowerTrace(newSelectorString, timeout, ref signalPower, ref absoluteLimit);
 			} 
 			finally
 			{
@@ -627,10 +627,10 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				// A timeout of 0 returns at once, so a measurement that has not finished shows up
 				// only in the status code.
-				return Session.Impl.PvtFetchMeasurementStatus(SelectorString, timeout, out measurementStatus);
+				return Session.Impl.PvtFetchMeasurementStatus(newSelectorString, timeout, out measurementStatus);
 			} 
 			finally
 			{
@@ -667,10 +667,10 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				// Fetching both powers in one call gives an on and off pair from the same result,
 				// unlike two separate getter calls.
-				return Session.Impl.PvtFetchPowers(SelectorString, timeout, out meanAbsoluteOnPower, out meanAbsoluteOffPower);
+				return Session.Impl.PvtFetchPowers(newSelectorString, timeout, out meanAbsoluteOnPower, out meanAbsoluteOffPower);
 			} 
 			finally
 			{
@@ -724,10 +724,10 @@ namespace NationalInstruments.RFmx.TdscdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string SelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+				string newSelectorString=RFmxTdscdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
 				// All six segment metrics come from one fetch with a single timeout, so the values
 				// belong together. The array form handles more than one segment.
-				return Session.Impl.PvtFetchSegmentMeasurement(SelectorString, timeout, out segmentStatus, out segmentMargin, out segmentMarginTime, out segmentMeanAbsolutePower, out segmentMaximumAbsolutePower, out segmentMinimumAbsolutePower);
+				return Session.Impl.PvtFetchSegmentMeasurement(newSelectorString, timeout, out segmentStatus, out segmentMargin, out segmentMarginTime, out segmentMeanAbsolutePower, out segmentMaximumAbsolutePower, out segmentMinimumAbsolutePower);
 			} 
 			finally
 			{

@@ -516,16 +516,16 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
         /// <summary>
         /// Two-pass trace fetch into an AnalogWaveform. The first call gets the point count. The
         /// second writes into the waveform's own buffer. Timing is then rebuilt as a regular
-        /// interval starting at t0 with spacing xincreament, in seconds.
+        /// interval starting at t0 with spacing xIncrement, in seconds.
         /// </summary>
         internal int ModAccFetchEvmTrace(string selectorString, double timeout, ref AnalogWaveform<float> waveform)
         {
             int actualArraySize = 0;
             int reservedParameter = 0;
             float[] arrayReference = null;
-            double xincreament = 0.0;
+            double xIncrement = 0.0;
             double t0 = 0.0;
-            int error = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchEvmTrace(InstrHandle, selectorString, timeout, out t0, out xincreament, ref arrayReference, reservedParameter, out actualArraySize) );
+            int error = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchEvmTrace(InstrHandle, selectorString, timeout, out t0, out xIncrement, ref arrayReference, reservedParameter, out actualArraySize) );
             if (error >= 0) {
                 if ((waveform == null)) {
                     waveform = new AnalogWaveform<float>(actualArraySize);
@@ -533,11 +533,11 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
                 IAnalogWaveformService2<float> waveformService = waveform.GetService(typeof(IAnalogWaveformService2<float>)) as IAnalogWaveformService2<float>;
                 waveformService.InvalidateData();
                 arrayReference = waveformService.RequestBuffer(actualArraySize).Array;
-                error = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchEvmTrace(InstrHandle, selectorString, timeout, out t0, out xincreament, ref arrayReference, actualArraySize, out reservedParameter) );
+                error = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchEvmTrace(InstrHandle, selectorString, timeout, out t0, out xIncrement, ref arrayReference, actualArraySize, out reservedParameter) );
                 // Set after the data so that one OnChanged with All covers both timing and
                 // samples. With t0 = 0 and an increment of 1e-6, sample 10 sits at 10
                 // microseconds.
-                waveformService.SetTimingNoChangedEvent(NationalInstruments.PrecisionWaveformTiming.CreateWithRegularInterval(new NationalInstruments.PrecisionTimeSpan(t0), new NationalInstruments.PrecisionTimeSpan(xincreament)));
+                waveformService.SetTimingNoChangedEvent(NationalInstruments.PrecisionWaveformTiming.CreateWithRegularInterval(new NationalInstruments.PrecisionTimeSpan(t0), new NationalInstruments.PrecisionTimeSpan(xIncrement)));
                 waveformService.OnChanged(0, waveform.SampleCount, WaveformChangeType.All);
             }
             return error;
@@ -553,9 +553,9 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
             int actualArraySize = 0;
             int reservedParameter = 0;
             float[] tempArray = null;
-            double xincreament = 0.0;
+            double xIncrement = 0.0;
             double t0 = 0.0;
-            int error = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchMagnitudeErrorTrace(InstrHandle, selectorString, timeout, out t0, out xincreament, ref tempArray, reservedParameter, out actualArraySize) );
+            int error = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchMagnitudeErrorTrace(InstrHandle, selectorString, timeout, out t0, out xIncrement, ref tempArray, reservedParameter, out actualArraySize) );
             if (error >= 0) {
                 if ((magnitudeError == null)) {
                     magnitudeError = new AnalogWaveform<float>(actualArraySize);
@@ -563,8 +563,8 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
                 IAnalogWaveformService2<float> waveformService = magnitudeError.GetService(typeof(IAnalogWaveformService2<float>)) as IAnalogWaveformService2<float>;
                 waveformService.InvalidateData();
                 tempArray = waveformService.RequestBuffer(actualArraySize).Array;
-                error = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchMagnitudeErrorTrace(InstrHandle, selectorString, timeout, out t0, out xincreament, ref tempArray, actualArraySize, out reservedParameter) );
-                waveformService.SetTimingNoChangedEvent(NationalInstruments.PrecisionWaveformTiming.CreateWithRegularInterval(new NationalInstruments.PrecisionTimeSpan(t0), new NationalInstruments.PrecisionTimeSpan(xincreament)));
+                error = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchMagnitudeErrorTrace(InstrHandle, selectorString, timeout, out t0, out xIncrement, ref tempArray, actualArraySize, out reservedParameter) );
+                waveformService.SetTimingNoChangedEvent(NationalInstruments.PrecisionWaveformTiming.CreateWithRegularInterval(new NationalInstruments.PrecisionTimeSpan(t0), new NationalInstruments.PrecisionTimeSpan(xIncrement)));
                 waveformService.OnChanged(0, magnitudeError.SampleCount, WaveformChangeType.All);
             }
             return error;
@@ -585,9 +585,9 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
             int actualArraySize = 0;
             int reservedParameter = 0;
             float[] tempArray = null;
-            double xincreament = 0.0;
+            double xIncrement = 0.0;
             double t0 = 0.0;
-            int error = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchPhaseErrorTrace(InstrHandle, selectorString, timeout, out t0, out xincreament, ref tempArray, reservedParameter, out actualArraySize) );
+            int error = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchPhaseErrorTrace(InstrHandle, selectorString, timeout, out t0, out xIncrement, ref tempArray, reservedParameter, out actualArraySize) );
             if (error >= 0) {
                 if ((phaseError == null)) {
                     phaseError = new AnalogWaveform<float>(actualArraySize);
@@ -595,8 +595,8 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
                 IAnalogWaveformService2<float> waveformService = phaseError.GetService(typeof(IAnalogWaveformService2<float>)) as IAnalogWaveformService2<float>;
                 waveformService.InvalidateData();
                 tempArray = waveformService.RequestBuffer(actualArraySize).Array;
-                error = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchPhaseErrorTrace(InstrHandle, selectorString, timeout, out t0, out xincreament, ref tempArray, actualArraySize, out reservedParameter) );
-                waveformService.SetTimingNoChangedEvent(NationalInstruments.PrecisionWaveformTiming.CreateWithRegularInterval(new NationalInstruments.PrecisionTimeSpan(t0), new NationalInstruments.PrecisionTimeSpan(xincreament)));
+                error = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchPhaseErrorTrace(InstrHandle, selectorString, timeout, out t0, out xIncrement, ref tempArray, actualArraySize, out reservedParameter) );
+                waveformService.SetTimingNoChangedEvent(NationalInstruments.PrecisionWaveformTiming.CreateWithRegularInterval(new NationalInstruments.PrecisionTimeSpan(t0), new NationalInstruments.PrecisionTimeSpan(xIncrement)));
                 waveformService.OnChanged(0, phaseError.SampleCount, WaveformChangeType.All);
             }
             return error;
@@ -1026,17 +1026,17 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
         internal bool CheckIfCurrentSignalExists()
         {
             bool signalExists = false;
-            bool _signalExists;
-            int _signalNumInstances;
+            bool signalFound;
+            int signalNumInstances;
             // The default name is compared case-insensitively here, but the constructor uses
             // ordinal, case-sensitive Equals.
             if (Session.SignalConfigurationName.Equals(RFmxTdscdmaMX.DefaultSignalName, StringComparison.OrdinalIgnoreCase)) {
-                InstrSession.Impl.CheckIfSignalExists(RFmxTdscdmaMX.DefaultSignalNameUserVisible, out _signalExists, out _signalNumInstances);
-                signalExists = (_signalExists && (_signalNumInstances == 64));
+                InstrSession.Impl.CheckIfSignalExists(RFmxTdscdmaMX.DefaultSignalNameUserVisible, out signalFound, out signalNumInstances);
+                signalExists = (signalFound && (signalNumInstances == 64));
             }
             else {
-                InstrSession.Impl.CheckIfSignalExists(Session.SignalConfigurationName, out _signalExists, out _signalNumInstances);
-                signalExists = (_signalExists && (_signalNumInstances == 64));
+                InstrSession.Impl.CheckIfSignalExists(Session.SignalConfigurationName, out signalFound, out signalNumInstances);
+                signalExists = (signalFound && (signalNumInstances == 64));
             }
             return signalExists;
         }
@@ -1246,25 +1246,24 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
         }
 
         /// <summary>
-        /// Here the local named actualArraySize holds the status from TestForError, not a count;
-        /// the element count is in arraySize. A non-negative status returned from the second call
+        /// The element count is in arraySize. A non-negative status returned from the second call
         /// is what the method returns.
         /// </summary>
         internal int ModAccFetchCodeDomainErrorTrace(string selectorString, double timeout, ref float[] codeDomainError)
         {
-            int actualArraySize;
+            int error;
             float[] codeDomainErrorArray = null;
             int reservedParameter = 0;
             int arraySize = 0;
-            actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchCodeDomainErrorTrace(InstrHandle, selectorString, timeout, ref codeDomainErrorArray, reservedParameter, out arraySize) );
-            if (actualArraySize >= 0) {
+            error = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchCodeDomainErrorTrace(InstrHandle, selectorString, timeout, ref codeDomainErrorArray, reservedParameter, out arraySize) );
+            if (error >= 0) {
                 if ((codeDomainError == null) 
                             || (codeDomainError.Length != arraySize)) {
                     codeDomainError = new float[arraySize];
                 }
-                actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchCodeDomainErrorTrace(InstrHandle, selectorString, timeout, ref codeDomainError, arraySize, out reservedParameter) );
+                error = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchCodeDomainErrorTrace(InstrHandle, selectorString, timeout, ref codeDomainError, arraySize, out reservedParameter) );
             }
-            return actualArraySize;
+            return error;
         }
 
         /// <summary>
@@ -1273,16 +1272,16 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
         /// </summary>
         internal int ModAccFetchMaximumEvmTrace(string selectorString, double timeout, ref AnalogWaveform<float> maximumEvm)
         {
-            int actualArraySize;
+            int error;
             float[] evmTraceArray = null;
             int reservedParameter = 0;
             int arraySize = 0;
             double xIncrement = 0.0;
             double xStart = 0.0;
             // The first call only reports arraySize; the status it returns is kept in
-            // actualArraySize to gate the second call.
-            actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchMaximumEvmTrace(InstrHandle, selectorString, timeout, out xStart, out xIncrement, ref evmTraceArray, reservedParameter, out arraySize) );
-            if (actualArraySize >= 0) {
+            // error to gate the second call.
+            error = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchMaximumEvmTrace(InstrHandle, selectorString, timeout, out xStart, out xIncrement, ref evmTraceArray, reservedParameter, out arraySize) );
+            if (error >= 0) {
                 if ((maximumEvm == null)) {
                     // Created at the reported size only when the caller passes null. An existing
                     // waveform is resized by RequestBuffer instead.
@@ -1291,74 +1290,74 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
                 IAnalogWaveformService2<float> analogWaveformService = maximumEvm.GetService(typeof(IAnalogWaveformService2<float>)) as IAnalogWaveformService2<float>;
                 analogWaveformService.InvalidateData();
                 evmTraceArray = analogWaveformService.RequestBuffer(arraySize).Array;
-                actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchMaximumEvmTrace(InstrHandle, selectorString, timeout, out xStart, out xIncrement, ref evmTraceArray, arraySize, out reservedParameter) );
+                error = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchMaximumEvmTrace(InstrHandle, selectorString, timeout, out xStart, out xIncrement, ref evmTraceArray, arraySize, out reservedParameter) );
                 analogWaveformService.SetTimingNoChangedEvent(NationalInstruments.PrecisionWaveformTiming.CreateWithRegularInterval(new NationalInstruments.PrecisionTimeSpan(xStart), new NationalInstruments.PrecisionTimeSpan(xIncrement)));
                 analogWaveformService.OnChanged(0, maximumEvm.SampleCount, WaveformChangeType.All);
             }
-            return actualArraySize;
+            return error;
         }
 
         internal int ModAccFetchMaximumMagnitudeErrorTrace(string selectorString, double timeout, ref AnalogWaveform<float> maximumMagnitudeError)
         {
-            int actualArraySize;
+            int error;
             float[] magnitudeErrorTraceArray = null;
             int reservedParameter = 0;
             int arraySize = 0;
             double xIncrement = 0.0;
             double xStart = 0.0;
-            actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchMaximumMagnitudeErrorTrace(InstrHandle, selectorString, timeout, out xStart, out xIncrement, ref magnitudeErrorTraceArray, reservedParameter, out arraySize) );
-            if (actualArraySize >= 0) {
+            error = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchMaximumMagnitudeErrorTrace(InstrHandle, selectorString, timeout, out xStart, out xIncrement, ref magnitudeErrorTraceArray, reservedParameter, out arraySize) );
+            if (error >= 0) {
                 if ((maximumMagnitudeError == null)) {
                     maximumMagnitudeError = new AnalogWaveform<float>(arraySize);
                 }
                 IAnalogWaveformService2<float> analogWaveformService = maximumMagnitudeError.GetService(typeof(IAnalogWaveformService2<float>)) as IAnalogWaveformService2<float>;
                 analogWaveformService.InvalidateData();
                 magnitudeErrorTraceArray = analogWaveformService.RequestBuffer(arraySize).Array;
-                actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchMaximumMagnitudeErrorTrace(InstrHandle, selectorString, timeout, out xStart, out xIncrement, ref magnitudeErrorTraceArray, arraySize, out reservedParameter) );
+                error = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchMaximumMagnitudeErrorTrace(InstrHandle, selectorString, timeout, out xStart, out xIncrement, ref magnitudeErrorTraceArray, arraySize, out reservedParameter) );
                 analogWaveformService.SetTimingNoChangedEvent(NationalInstruments.PrecisionWaveformTiming.CreateWithRegularInterval(new NationalInstruments.PrecisionTimeSpan(xStart), new NationalInstruments.PrecisionTimeSpan(xIncrement)));
                 analogWaveformService.OnChanged(0, maximumMagnitudeError.SampleCount, WaveformChangeType.All);
             }
-            return actualArraySize;
+            return error;
         }
         
         internal int ModAccFetchMaximumPhaseErrorTrace(string selectorString, double timeout, ref AnalogWaveform<float> maximumPhaseError)
         {
-            int actualArraySize;
+            int error;
             float[] phaseErrorTraceArray = null;
             int reservedParameter = 0;
             int arraySize = 0;
             double xIncrement = 0.0;
             double xStart = 0.0;
-            actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchMaximumPhaseErrorTrace(InstrHandle, selectorString, timeout, out xStart, out xIncrement, ref phaseErrorTraceArray, reservedParameter, out arraySize) );
-            if (actualArraySize >= 0) {
+            error = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchMaximumPhaseErrorTrace(InstrHandle, selectorString, timeout, out xStart, out xIncrement, ref phaseErrorTraceArray, reservedParameter, out arraySize) );
+            if (error >= 0) {
                 if ((maximumPhaseError == null)) {
                     maximumPhaseError = new AnalogWaveform<float>(arraySize);
                 }
                 IAnalogWaveformService2<float> analogWaveformService = maximumPhaseError.GetService(typeof(IAnalogWaveformService2<float>)) as IAnalogWaveformService2<float>;
                 analogWaveformService.InvalidateData();
                 phaseErrorTraceArray = analogWaveformService.RequestBuffer(arraySize).Array;
-                actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchMaximumPhaseErrorTrace(InstrHandle, selectorString, timeout, out xStart, out xIncrement, ref phaseErrorTraceArray, arraySize, out reservedParameter) );
+                error = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchMaximumPhaseErrorTrace(InstrHandle, selectorString, timeout, out xStart, out xIncrement, ref phaseErrorTraceArray, arraySize, out reservedParameter) );
                 analogWaveformService.SetTimingNoChangedEvent(NationalInstruments.PrecisionWaveformTiming.CreateWithRegularInterval(new NationalInstruments.PrecisionTimeSpan(xStart), new NationalInstruments.PrecisionTimeSpan(xIncrement)));
                 analogWaveformService.OnChanged(0, maximumPhaseError.SampleCount, WaveformChangeType.All);
             }
-            return actualArraySize;
+            return error;
         }
 
         internal int ModAccFetchMaximumCodeDomainErrorTrace(string selectorString, double timeout, ref float[] maximumCodeDomainError)
         {
-            int actualArraySize;
+            int error;
             float[] codeDomainErrorArray = null;
             int reservedParameter = 0;
             int arraySize = 0;
-            actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchMaximumCodeDomainErrorTrace(InstrHandle, selectorString, timeout, ref codeDomainErrorArray, reservedParameter, out arraySize) );
-            if (actualArraySize >= 0) {
+            error = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchMaximumCodeDomainErrorTrace(InstrHandle, selectorString, timeout, ref codeDomainErrorArray, reservedParameter, out arraySize) );
+            if (error >= 0) {
                 if ((maximumCodeDomainError == null) 
                             || (maximumCodeDomainError.Length != arraySize)) {
                     maximumCodeDomainError = new float[arraySize];
                 }
-                actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchMaximumCodeDomainErrorTrace(InstrHandle, selectorString, timeout, ref maximumCodeDomainError, arraySize, out reservedParameter) );
+                error = TestForError( RFmxTdscdmaMXNativeMethods.ModAccFetchMaximumCodeDomainErrorTrace(InstrHandle, selectorString, timeout, ref maximumCodeDomainError, arraySize, out reservedParameter) );
             }
-            return actualArraySize;
+            return error;
         }
 
         /// <summary>
@@ -1414,189 +1413,189 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
         {
             int error;
             float[] signalWaveformArray = null;
-            float[] upperLimitWaveformArray = null;
+            float[] absoluteLimitArray = null;
             int reservedParameter = 0;
             int arraySize = 0;
             double xIncrement = 0.0;
             double xStart = 0.0;
-            error = TestForError( RFmxTdscdmaMXNativeMethods.PvtFetchSignalPowerTrace(InstrHandle, selectorString, timeout, out xStart, out xIncrement, ref signalWaveformArray, ref upperLimitWaveformArray, reservedParameter, out arraySize) );
+            error = TestForError( RFmxTdscdmaMXNativeMethods.PvtFetchSignalPowerTrace(InstrHandle, selectorString, timeout, out xStart, out xIncrement, ref signalWaveformArray, ref absoluteLimitArray, reservedParameter, out arraySize) );
             if (error >= 0) {
                 if ((signalPower == null)) {
                     signalPower = new AnalogWaveform<float>(arraySize);
                 }
-                IAnalogWaveformService2<float> analogWaveformService = signalPower.GetService(typeof(IAnalogWaveformService2<float>)) as IAnalogWaveformService2<float>;
-                analogWaveformService.InvalidateData();
-                signalWaveformArray = analogWaveformService.RequestBuffer(arraySize).Array;
+                IAnalogWaveformService2<float> signalPowerService = signalPower.GetService(typeof(IAnalogWaveformService2<float>)) as IAnalogWaveformService2<float>;
+                signalPowerService.InvalidateData();
+                signalWaveformArray = signalPowerService.RequestBuffer(arraySize).Array;
                 // The limit waveform is handled the same way as the signal waveform: reused if
                 // given, created at arraySize if null.
                 if ((absoluteLimit == null)) {
                     absoluteLimit = new AnalogWaveform<float>(arraySize);
                 }
-                IAnalogWaveformService2<float> analogWaveformService2 = absoluteLimit.GetService(typeof(IAnalogWaveformService2<float>)) as IAnalogWaveformService2<float>;
-                analogWaveformService2.InvalidateData();
-                upperLimitWaveformArray = analogWaveformService2.RequestBuffer(arraySize).Array;
-                error = TestForError( RFmxTdscdmaMXNativeMethods.PvtFetchSignalPowerTrace(InstrHandle, selectorString, timeout, out xStart, out xIncrement, ref signalWaveformArray, ref upperLimitWaveformArray, arraySize, out reservedParameter) );
-                analogWaveformService.SetTimingNoChangedEvent(NationalInstruments.PrecisionWaveformTiming.CreateWithRegularInterval(new NationalInstruments.PrecisionTimeSpan(xStart), new NationalInstruments.PrecisionTimeSpan(xIncrement)));
-                analogWaveformService.OnChanged(0, signalPower.SampleCount, WaveformChangeType.All);
+                IAnalogWaveformService2<float> absoluteLimitService = absoluteLimit.GetService(typeof(IAnalogWaveformService2<float>)) as IAnalogWaveformService2<float>;
+                absoluteLimitService.InvalidateData();
+                absoluteLimitArray = absoluteLimitService.RequestBuffer(arraySize).Array;
+                error = TestForError( RFmxTdscdmaMXNativeMethods.PvtFetchSignalPowerTrace(InstrHandle, selectorString, timeout, out xStart, out xIncrement, ref signalWaveformArray, ref absoluteLimitArray, arraySize, out reservedParameter) );
+                signalPowerService.SetTimingNoChangedEvent(NationalInstruments.PrecisionWaveformTiming.CreateWithRegularInterval(new NationalInstruments.PrecisionTimeSpan(xStart), new NationalInstruments.PrecisionTimeSpan(xIncrement)));
+                signalPowerService.OnChanged(0, signalPower.SampleCount, WaveformChangeType.All);
                 // The limit waveform gets the same regular timing as the signal, so the two line
                 // up point for point.
-                analogWaveformService2.SetTimingNoChangedEvent(NationalInstruments.PrecisionWaveformTiming.CreateWithRegularInterval(new NationalInstruments.PrecisionTimeSpan(xStart), new NationalInstruments.PrecisionTimeSpan(xIncrement)));
-                analogWaveformService2.OnChanged(0, absoluteLimit.SampleCount, WaveformChangeType.All);
+                absoluteLimitService.SetTimingNoChangedEvent(NationalInstruments.PrecisionWaveformTiming.CreateWithRegularInterval(new NationalInstruments.PrecisionTimeSpan(xStart), new NationalInstruments.PrecisionTimeSpan(xIncrement)));
+                absoluteLimitService.OnChanged(0, absoluteLimit.SampleCount, WaveformChangeType.All);
             }
             return error;
         }
 
         internal int CdaFetchMeanSymbolEvmTrace(string selectorString, double timeout, ref float[] meanSymbolEvm)
         {
-            int actualArraySize;
+            int error;
             float[] meanSymbolEvmArray = null;
             int reservedParameter = 0;
             int arraySize = 0;
-            actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.CdaFetchMeanSymbolEvmTrace(InstrHandle, selectorString, timeout, ref meanSymbolEvmArray, reservedParameter, out arraySize) );
-            if (actualArraySize >= 0) {
+            error = TestForError( RFmxTdscdmaMXNativeMethods.CdaFetchMeanSymbolEvmTrace(InstrHandle, selectorString, timeout, ref meanSymbolEvmArray, reservedParameter, out arraySize) );
+            if (error >= 0) {
                 if ((meanSymbolEvm == null) 
                             || (meanSymbolEvm.Length != arraySize)) {
                     meanSymbolEvm = new float[arraySize];
                 }
-                actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.CdaFetchMeanSymbolEvmTrace(InstrHandle, selectorString, timeout, ref meanSymbolEvm, arraySize, out reservedParameter) );
+                error = TestForError( RFmxTdscdmaMXNativeMethods.CdaFetchMeanSymbolEvmTrace(InstrHandle, selectorString, timeout, ref meanSymbolEvm, arraySize, out reservedParameter) );
             }
-            return actualArraySize;
+            return error;
         }
 
         internal int CdaFetchMeanSymbolMagnitudeErrorTrace(string selectorString, double timeout, ref float[] meanSymbolMagnitudeError)
         {
-            int actualArraySize;
+            int error;
             float[] meanSymbolMagnitudeErrorArray = null;
             int reservedParameter = 0;
             int arraySize = 0;
-            actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.CdaFetchMeanSymbolMagnitudeErrorTrace(InstrHandle, selectorString, timeout, ref meanSymbolMagnitudeErrorArray, reservedParameter, out arraySize) );
-            if (actualArraySize >= 0) {
+            error = TestForError( RFmxTdscdmaMXNativeMethods.CdaFetchMeanSymbolMagnitudeErrorTrace(InstrHandle, selectorString, timeout, ref meanSymbolMagnitudeErrorArray, reservedParameter, out arraySize) );
+            if (error >= 0) {
                 if ((meanSymbolMagnitudeError == null) 
                             || (meanSymbolMagnitudeError.Length != arraySize)) {
                     meanSymbolMagnitudeError = new float[arraySize];
                 }
-                actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.CdaFetchMeanSymbolMagnitudeErrorTrace(InstrHandle, selectorString, timeout, ref meanSymbolMagnitudeError, arraySize, out reservedParameter) );
+                error = TestForError( RFmxTdscdmaMXNativeMethods.CdaFetchMeanSymbolMagnitudeErrorTrace(InstrHandle, selectorString, timeout, ref meanSymbolMagnitudeError, arraySize, out reservedParameter) );
             }
-            return actualArraySize;
+            return error;
         }
 
         internal int CdaFetchMeanSymbolPhaseErrorTrace(string selectorString, double timeout, ref float[] meanSymbolPhaseError)
         {
-            int actualArraySize;
+            int error;
             float[] meanSymbolPhaseErrorArray = null;
             int reservedParameter = 0;
             int arraySize = 0;
-            actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.CdaFetchMeanSymbolPhaseErrorTrace(InstrHandle, selectorString, timeout, ref meanSymbolPhaseErrorArray, reservedParameter, out arraySize) );
-            if (actualArraySize >= 0) {
+            error = TestForError( RFmxTdscdmaMXNativeMethods.CdaFetchMeanSymbolPhaseErrorTrace(InstrHandle, selectorString, timeout, ref meanSymbolPhaseErrorArray, reservedParameter, out arraySize) );
+            if (error >= 0) {
                 if ((meanSymbolPhaseError == null) 
                             || (meanSymbolPhaseError.Length != arraySize)) {
                     meanSymbolPhaseError = new float[arraySize];
                 }
-                actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.CdaFetchMeanSymbolPhaseErrorTrace(InstrHandle, selectorString, timeout, ref meanSymbolPhaseError, arraySize, out reservedParameter) );
+                error = TestForError( RFmxTdscdmaMXNativeMethods.CdaFetchMeanSymbolPhaseErrorTrace(InstrHandle, selectorString, timeout, ref meanSymbolPhaseError, arraySize, out reservedParameter) );
             }
-            return actualArraySize;
+            return error;
         }
         
         internal int CdaFetchSymbolConstellationTrace(string selectorString, double timeout, ref ComplexSingle[] symbolConstellation)
         {
-            int actualArraySize;
+            int error;
             ComplexSingle[] symbolConstellationArray = null;
             int reservedParameter = 0;
             int arraySize = 0;
-            actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.CdaFetchSymbolConstellationTrace(InstrHandle, selectorString, timeout, ref symbolConstellationArray, reservedParameter, out arraySize) );
-            if (actualArraySize >= 0) {
+            error = TestForError( RFmxTdscdmaMXNativeMethods.CdaFetchSymbolConstellationTrace(InstrHandle, selectorString, timeout, ref symbolConstellationArray, reservedParameter, out arraySize) );
+            if (error >= 0) {
                 if ((symbolConstellation == null) 
                             || (symbolConstellation.Length != arraySize)) {
                     symbolConstellation = new ComplexSingle[arraySize];
                 }
-                actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.CdaFetchSymbolConstellationTrace(InstrHandle, selectorString, timeout, ref symbolConstellation, arraySize, out reservedParameter) );
+                error = TestForError( RFmxTdscdmaMXNativeMethods.CdaFetchSymbolConstellationTrace(InstrHandle, selectorString, timeout, ref symbolConstellation, arraySize, out reservedParameter) );
             }
-            return actualArraySize;
+            return error;
         }
 
         internal int CdaFetchMeanCodeDomainPowerTrace(string selectorString, double timeout, ref float[] meanCodeDomainPowers)
         {
-            int actualArraySize;
+            int error;
             float[] meanCodeDomainPowersArray = null;
             int reservedParameter = 0;
             int arraySize = 0;
-            actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.CdaFetchMeanCodeDomainPowerTrace(InstrHandle, selectorString, timeout, ref meanCodeDomainPowersArray, reservedParameter, out arraySize) );
-            if (actualArraySize >= 0) {
+            error = TestForError( RFmxTdscdmaMXNativeMethods.CdaFetchMeanCodeDomainPowerTrace(InstrHandle, selectorString, timeout, ref meanCodeDomainPowersArray, reservedParameter, out arraySize) );
+            if (error >= 0) {
                 if ((meanCodeDomainPowers == null) 
                             || (meanCodeDomainPowers.Length != arraySize)) {
                     meanCodeDomainPowers = new float[arraySize];
                 }
-                actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.CdaFetchMeanCodeDomainPowerTrace(InstrHandle, selectorString, timeout, ref meanCodeDomainPowers, arraySize, out reservedParameter) );
+                error = TestForError( RFmxTdscdmaMXNativeMethods.CdaFetchMeanCodeDomainPowerTrace(InstrHandle, selectorString, timeout, ref meanCodeDomainPowers, arraySize, out reservedParameter) );
             }
-            return actualArraySize;
+            return error;
         }
 
         internal int CdaFetchMaximumSymbolEvmTrace(string selectorString, double timeout, ref float[] maximumSymbolEvm)
         {
-            int actualArraySize;
+            int error;
             float[] maximumSymbolEvmArray = null;
             int reservedParameter = 0;
             int arraySize = 0;
-            actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.CdaFetchMaximumSymbolEvmTrace(InstrHandle, selectorString, timeout, ref maximumSymbolEvmArray, reservedParameter, out arraySize) );
-            if (actualArraySize >= 0) {
+            error = TestForError( RFmxTdscdmaMXNativeMethods.CdaFetchMaximumSymbolEvmTrace(InstrHandle, selectorString, timeout, ref maximumSymbolEvmArray, reservedParameter, out arraySize) );
+            if (error >= 0) {
                 if ((maximumSymbolEvm == null) 
                             || (maximumSymbolEvm.Length != arraySize)) {
                     maximumSymbolEvm = new float[arraySize];
                 }
-                actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.CdaFetchMaximumSymbolEvmTrace(InstrHandle, selectorString, timeout, ref maximumSymbolEvm, arraySize, out reservedParameter) );
+                error = TestForError( RFmxTdscdmaMXNativeMethods.CdaFetchMaximumSymbolEvmTrace(InstrHandle, selectorString, timeout, ref maximumSymbolEvm, arraySize, out reservedParameter) );
             }
-            return actualArraySize;
+            return error;
         }
 
         internal int CdaFetchMaximumSymbolMagnitudeErrorTrace(string selectorString, double timeout, ref float[] maximumSymbolMagnitudeError)
         {
-            int actualArraySize;
+            int error;
             float[] maximumSymbolMagnitudeErrorArray = null;
             int reservedParameter = 0;
             int arraySize = 0;
-            actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.CdaFetchMaximumSymbolMagnitudeErrorTrace(InstrHandle, selectorString, timeout, ref maximumSymbolMagnitudeErrorArray, reservedParameter, out arraySize) );
-            if (actualArraySize >= 0) {
+            error = TestForError( RFmxTdscdmaMXNativeMethods.CdaFetchMaximumSymbolMagnitudeErrorTrace(InstrHandle, selectorString, timeout, ref maximumSymbolMagnitudeErrorArray, reservedParameter, out arraySize) );
+            if (error >= 0) {
                 if ((maximumSymbolMagnitudeError == null) 
                             || (maximumSymbolMagnitudeError.Length != arraySize)) {
                     maximumSymbolMagnitudeError = new float[arraySize];
                 }
-                actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.CdaFetchMaximumSymbolMagnitudeErrorTrace(InstrHandle, selectorString, timeout, ref maximumSymbolMagnitudeError, arraySize, out reservedParameter) );
+                error = TestForError( RFmxTdscdmaMXNativeMethods.CdaFetchMaximumSymbolMagnitudeErrorTrace(InstrHandle, selectorString, timeout, ref maximumSymbolMagnitudeError, arraySize, out reservedParameter) );
             }
-            return actualArraySize;
+            return error;
         }
 
         internal int CdaFetchMaximumSymbolPhaseErrorTrace(string selectorString, double timeout, ref float[] maximumSymbolPhaseError)
         {
-            int actualArraySize;
+            int error;
             float[] maximumSymbolPhaseErrorArray = null;
             int reservedParameter = 0;
             int arraySize = 0;
-            actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.CdaFetchMaximumSymbolPhaseErrorTrace(InstrHandle, selectorString, timeout, ref maximumSymbolPhaseErrorArray, reservedParameter, out arraySize) );
-            if (actualArraySize >= 0) {
+            error = TestForError( RFmxTdscdmaMXNativeMethods.CdaFetchMaximumSymbolPhaseErrorTrace(InstrHandle, selectorString, timeout, ref maximumSymbolPhaseErrorArray, reservedParameter, out arraySize) );
+            if (error >= 0) {
                 if ((maximumSymbolPhaseError == null) 
                             || (maximumSymbolPhaseError.Length != arraySize)) {
                     maximumSymbolPhaseError = new float[arraySize];
                 }
-                actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.CdaFetchMaximumSymbolPhaseErrorTrace(InstrHandle, selectorString, timeout, ref maximumSymbolPhaseError, arraySize, out reservedParameter) );
+                error = TestForError( RFmxTdscdmaMXNativeMethods.CdaFetchMaximumSymbolPhaseErrorTrace(InstrHandle, selectorString, timeout, ref maximumSymbolPhaseError, arraySize, out reservedParameter) );
             }
-            return actualArraySize;
+            return error;
         }
 
         internal int CdaFetchMaximumCodeDomainPowerTrace(string selectorString, double timeout, ref float[] maximumCodeDomainPowers)
         {
-            int actualArraySize;
+            int error;
             float[] maximumCodeDomainPowersArray = null;
             int reservedParameter = 0;
             int arraySize = 0;
-            actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.CdaFetchMaximumCodeDomainPowerTrace(InstrHandle, selectorString, timeout, ref maximumCodeDomainPowersArray, reservedParameter, out arraySize) );
-            if (actualArraySize >= 0) {
+            error = TestForError( RFmxTdscdmaMXNativeMethods.CdaFetchMaximumCodeDomainPowerTrace(InstrHandle, selectorString, timeout, ref maximumCodeDomainPowersArray, reservedParameter, out arraySize) );
+            if (error >= 0) {
                 if ((maximumCodeDomainPowers == null) 
                             || (maximumCodeDomainPowers.Length != arraySize)) {
                     maximumCodeDomainPowers = new float[arraySize];
                 }
-                actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.CdaFetchMaximumCodeDomainPowerTrace(InstrHandle, selectorString, timeout, ref maximumCodeDomainPowers, arraySize, out reservedParameter) );
+                error = TestForError( RFmxTdscdmaMXNativeMethods.CdaFetchMaximumCodeDomainPowerTrace(InstrHandle, selectorString, timeout, ref maximumCodeDomainPowers, arraySize, out reservedParameter) );
             }
-            return actualArraySize;
+            return error;
         }
 
         internal int ConfigureMidambleShift(string selectorString, int midambleAutoDetectionMode, int maximumNumberOfUsers, int midambleShift)
@@ -1625,12 +1624,12 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
         /// </summary>
         internal int SlotPowerFetchPowers(string selectorString, double timeout, ref double[] slotPower, ref double[] slotPowerDelta)
         {
-            int actualArraySize;
+            int error;
             double[] dummyArray = null;
             int reservedParameter = 0;
             int arraySize = 0;
-            actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.SlotPowerFetchPowers(InstrHandle, selectorString, timeout, ref dummyArray, ref dummyArray, reservedParameter, out arraySize) );
-            if (actualArraySize >= 0) {
+            error = TestForError( RFmxTdscdmaMXNativeMethods.SlotPowerFetchPowers(InstrHandle, selectorString, timeout, ref dummyArray, ref dummyArray, reservedParameter, out arraySize) );
+            if (error >= 0) {
                 if ((slotPower == null) 
                             || (slotPower.Length != arraySize)) {
                     slotPower = new double[arraySize];
@@ -1639,9 +1638,9 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
                             || (slotPowerDelta.Length != arraySize)) {
                     slotPowerDelta = new double[arraySize];
                 }
-                actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.SlotPowerFetchPowers(InstrHandle, selectorString, timeout, ref slotPower, ref slotPowerDelta, arraySize, out reservedParameter) );
+                error = TestForError( RFmxTdscdmaMXNativeMethods.SlotPowerFetchPowers(InstrHandle, selectorString, timeout, ref slotPower, ref slotPowerDelta, arraySize, out reservedParameter) );
             }
-            return actualArraySize;
+            return error;
         }
 
         internal int ConfigurePilot(string selectorString, int pilotCode)
@@ -1671,9 +1670,9 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
         /// array. A null input throws a NullReferenceException. Names that contain commas cannot be
         /// told apart.
         /// </summary>
-        internal static string[] SplitStringByComma(String commaSeperatedString)
+        internal static string[] SplitStringByComma(String commaSeparatedString)
         {
-            return commaSeperatedString.Split(new Char[] {
+            return commaSeparatedString.Split(new Char[] {
                         ','}, StringSplitOptions.RemoveEmptyEntries);
         }
 
@@ -1683,50 +1682,50 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
         /// </summary>
         internal int ACPFetchAbsolutePowersTrace(string selectorString, double timeout, int traceIndex, ref Spectrum<float> absolutePowersTrace)
         {
-            int actualArraySize;
+            int error;
             float[] resultArray = null;
             int reservedParameter = 0;
             int arraySize = 0;
             double startFrequency = 0.0;
             double frequencyIncrement = 0.0;
-            actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.ACPFetchAbsolutePowersTrace(InstrHandle, selectorString, timeout, traceIndex, out startFrequency, out frequencyIncrement, ref resultArray, reservedParameter, out arraySize) );
-            if (actualArraySize >= 0) {
+            error = TestForError( RFmxTdscdmaMXNativeMethods.ACPFetchAbsolutePowersTrace(InstrHandle, selectorString, timeout, traceIndex, out startFrequency, out frequencyIncrement, ref resultArray, reservedParameter, out arraySize) );
+            if (error >= 0) {
                 if ((absolutePowersTrace == null)) {
                     absolutePowersTrace = new Spectrum<float>(arraySize);
                 }
                 ISpectrumService<float> spectrumService = absolutePowersTrace.GetService(typeof(ISpectrumService<float>)) as ISpectrumService<float>;
                 spectrumService.InvalidateData();
                 resultArray = spectrumService.RequestBuffer(arraySize).Array;
-                actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.ACPFetchAbsolutePowersTrace(InstrHandle, selectorString, timeout, traceIndex, out startFrequency, out frequencyIncrement, ref resultArray, arraySize, out reservedParameter) );
+                error = TestForError( RFmxTdscdmaMXNativeMethods.ACPFetchAbsolutePowersTrace(InstrHandle, selectorString, timeout, traceIndex, out startFrequency, out frequencyIncrement, ref resultArray, arraySize, out reservedParameter) );
                 spectrumService.SetStartFrequencyNoChangedEvent(startFrequency);
                 spectrumService.SetFrequencyIncrementNoChangedEvent(frequencyIncrement);
                 spectrumService.OnChanged(0, absolutePowersTrace.SampleCount, SpectrumChangeType.Timing|SpectrumChangeType.Data);
             }
-            return actualArraySize;
+            return error;
         }
 
         internal int ACPFetchRelativePowersTrace(string selectorString, double timeout, int traceIndex, ref Spectrum<float> relativePowersTrace)
         {
-            int actualArraySize;
+            int error;
             float[] resultArray = null;
             int reservedParameter = 0;
             int arraySize = 0;
             double startFrequency = 0.0;
             double frequencyIncrement = 0.0;
-            actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.ACPFetchRelativePowersTrace(InstrHandle, selectorString, timeout, traceIndex, out startFrequency, out frequencyIncrement, ref resultArray, reservedParameter, out arraySize) );
-            if (actualArraySize >= 0) {
+            error = TestForError( RFmxTdscdmaMXNativeMethods.ACPFetchRelativePowersTrace(InstrHandle, selectorString, timeout, traceIndex, out startFrequency, out frequencyIncrement, ref resultArray, reservedParameter, out arraySize) );
+            if (error >= 0) {
                 if ((relativePowersTrace == null)) {
                     relativePowersTrace = new Spectrum<float>(arraySize);
                 }
                 ISpectrumService<float> spectrumService = relativePowersTrace.GetService(typeof(ISpectrumService<float>)) as ISpectrumService<float>;
                 spectrumService.InvalidateData();
                 resultArray = spectrumService.RequestBuffer(arraySize).Array;
-                actualArraySize = TestForError( RFmxTdscdmaMXNativeMethods.ACPFetchRelativePowersTrace(InstrHandle, selectorString, timeout, traceIndex, out startFrequency, out frequencyIncrement, ref resultArray, arraySize, out reservedParameter) );
+                error = TestForError( RFmxTdscdmaMXNativeMethods.ACPFetchRelativePowersTrace(InstrHandle, selectorString, timeout, traceIndex, out startFrequency, out frequencyIncrement, ref resultArray, arraySize, out reservedParameter) );
                 spectrumService.SetStartFrequencyNoChangedEvent(startFrequency);
                 spectrumService.SetFrequencyIncrementNoChangedEvent(frequencyIncrement);
                 spectrumService.OnChanged(0, relativePowersTrace.SampleCount, SpectrumChangeType.Timing|SpectrumChangeType.Data);
             }
-            return actualArraySize;
+            return error;
         }
         
         internal int ConfigureReferenceLevelUnits(string selectorString, int referenceLevelUnits)

@@ -51,7 +51,7 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
         /// share, or 0 when all are null; a differing length, an empty array among them included,
         /// throws with the names of the non-null arrays.
         /// </summary>
-        public static int ValidateArrayParameterSizesAreEqual(string[] arrayParamterNames, params Array[] arrayParameters)
+        public static int ValidateArrayParameterSizesAreEqual(string[] arrayParameterNames, params Array[] arrayParameters)
         {
             int requiredSize = 0;
             int commonSize = -1;
@@ -68,7 +68,7 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
                     {
                         if (parameter.Length != commonSize)
                         {
-                            throw RFmxTdscdmaMXExceptionBuilder.ArraySizeMismatch(GetNonNullArrayParameterNames(arrayParamterNames, arrayParameters));
+                            throw RFmxTdscdmaMXExceptionBuilder.ArraySizeMismatch(GetNonNullArrayParameterNames(arrayParameterNames, arrayParameters));
                         }
                     }
                 }
@@ -81,23 +81,23 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
         /// Lists the names in the same order as the arrays, so the names array must be at least as
         /// long as the arrays array. The trailing comma is removed at the end.
         /// </summary>
-        private static string GetNonNullArrayParameterNames(string[] arrayParamterNames, Array[] arrayParameters)
+        private static string GetNonNullArrayParameterNames(string[] arrayParameterNames, Array[] arrayParameters)
         {
-            StringBuilder temp = new StringBuilder();
+            StringBuilder names = new StringBuilder();
             for (int i = 0; i < arrayParameters.Length; i++)
             {
                 if (arrayParameters[i] != null)
                 {
-                    temp.AppendFormat("{0}{1}", arrayParamterNames[i], ",");
+                    names.AppendFormat("{0}{1}", arrayParameterNames[i], ",");
                 }
             }
 
-            if (temp.Length > 0)
+            if (names.Length > 0)
             {
-                temp.Remove(temp.Length - 1, 1);
+                names.Remove(names.Length - 1, 1);
             }
 
-            return temp.ToString();
+            return names.ToString();
         }
 
         /// <summary>

@@ -44,22 +44,22 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
                 }
 
                 ISignalConfiguration signalConfig = instrSession.FindSignal(typeof(RFmxTdscdmaMX), signalName);
-                RFmxTdscdmaMX nrSignalConfiguration;
+                RFmxTdscdmaMX tdscdmaSignalConfiguration;
 
                 if (signalConfig == null)
                 {
-                    nrSignalConfiguration = new RFmxTdscdmaMX(instrSession, signalName, cloning);
-                    instrSession.AddSignal(nrSignalConfiguration);
+                    tdscdmaSignalConfiguration = new RFmxTdscdmaMX(instrSession, signalName, cloning);
+                    instrSession.AddSignal(tdscdmaSignalConfiguration);
                 }
                 else
                 {
-                    nrSignalConfiguration = signalConfig as RFmxTdscdmaMX;
+                    tdscdmaSignalConfiguration = signalConfig as RFmxTdscdmaMX;
                     // A registered object can outlive its configuration on the instrument side. In
                     // that case the configuration is recreated so the returned object can still be
                     // used.
-                    if (!nrSignalConfiguration.Impl.CheckIfCurrentSignalExists())
+                    if (!tdscdmaSignalConfiguration.Impl.CheckIfCurrentSignalExists())
                     {
-                        if (nrSignalConfiguration.SignalConfigurationName.Equals(RFmxTdscdmaMX.DefaultSignalName, StringComparison.OrdinalIgnoreCase))
+                        if (tdscdmaSignalConfiguration.SignalConfigurationName.Equals(RFmxTdscdmaMX.DefaultSignalName, StringComparison.OrdinalIgnoreCase))
                         {
                             // This second argument works out to 7, since log2(64) is 6 and one is
                             // added.
@@ -67,12 +67,12 @@ namespace NationalInstruments.RFmx.TdscdmaMX.Internal
                         }
                         else
                         {
-                            nrSignalConfiguration.Impl.CreateSignalConfiguration(signalName);
+                            tdscdmaSignalConfiguration.Impl.CreateSignalConfiguration(signalName);
                         }
                     }
                 }
 
-                return nrSignalConfiguration;
+                return tdscdmaSignalConfiguration;
             }
         }
 

@@ -15,8 +15,8 @@ namespace NationalInstruments.RFmx.InstrMX
         /// <param name="instrSession">Specifies the ModularInstrumentSession (Unified VI Session) instance.</param>
         public static RFmxTdscdmaMX GetTdscdmaSignalConfiguration(this RFmxInstrMX instrSession)
         {
-            // The signal name is passed on without validation, so the default signal configuration
-            // of the session is used.
+            // No signal name is given, so the default signal configuration of the session is
+            // used.
             return RFmxTdscdmaMXSignalConfiguration.GetTdscdmaSignalConfiguration(instrSession);
         }
 
