@@ -328,7 +328,7 @@ stub_session *stub_session_of(niRFmxInstrHandle handle)
     if (!handle) return NULL;
     pthread_mutex_lock(&g_lock);
     for (s = g_sessions; s; s = s->next)
-        if ((void *)s == handle) break;
+        if (s == handle) break;
     pthread_mutex_unlock(&g_lock);
     return s;
 }
@@ -378,7 +378,7 @@ STUB_API int32 STUB_CALL RFmxTDSCDMA_Initialize(const char *resourceName, const 
     s->next = g_sessions;
     g_sessions = s;
     pthread_mutex_unlock(&g_lock);
-    if (handleOut) *handleOut = (niRFmxInstrHandle)s;
+    if (handleOut) *handleOut = s;
     return 0;
 }
 
@@ -388,7 +388,7 @@ STUB_API int32 STUB_CALL RFmxTDSCDMA_Close(niRFmxInstrHandle instrumentHandle, i
     (void)forceDestroy;
     pthread_mutex_lock(&g_lock);
     for (p = &g_sessions; *p; p = &(*p)->next)
-        if ((void *)*p == instrumentHandle) { s = *p; *p = s->next; break; }
+        if (*p == instrumentHandle) { s = *p; *p = s->next; break; }
     pthread_mutex_unlock(&g_lock);
     if (!s) return bad_handle(instrumentHandle);
     while (s->signals) { stub_signal *g = s->signals; s->signals = g->next; free_signal(g); }
@@ -484,7 +484,7 @@ int32 stub_resolve(niRFmxInstrHandle handle, const char *selector, stub_session 
 {
     stub_session *s = stub_session_of(handle);
     stub_selector local;
-    char sig[STUB_NAME_LENGTH] = "", key[STUB_NAME_LENGTH], part[STUB_NAME_LENGTH];
+    char signal_name[STUB_NAME_LENGTH] = "", key[STUB_NAME_LENGTH], part[STUB_NAME_LENGTH];
     const char *p = selector ? selector : "";
     if (session) *session = s;
     if (!parsed) parsed = &local;
@@ -499,7 +499,7 @@ int32 stub_resolve(niRFmxInstrHandle handle, const char *selector, stub_session 
         if (len >= STUB_NAME_LENGTH) len = STUB_NAME_LENGTH - 1;
         memcpy(part, p, len);
         part[len] = 0;
-        if (iprefix(part, "signal::")) copy_name(sig, part + 8);
+        if (iprefix(part, "signal::")) copy_name(signal_name, part + 8);
         else if (iprefix(part, "result::")) copy_name(parsed->result, part + 8);
         else if (part[0]) {
             for (i = 0; part[i]; i++) part[i] = (char)tolower((unsigned char)part[i]);
@@ -508,7 +508,7 @@ int32 stub_resolve(niRFmxInstrHandle handle, const char *selector, stub_session 
         if (!end) break;
         p = end + 1;
     }
-    signal_key(key, sig);
+    signal_key(key, signal_name);
     parsed->signal = signal_find(s, key);
     if (!parsed->signal)
         return stub_error(s, STUB_ERROR_UNKNOWN_SIGNAL, "The signal \"%s\" named in the selector string \"%s\" does not exist.",
@@ -1140,19 +1140,19 @@ STUB_API int32 STUB_CALL RFmxTDSCDMA_GetAllNamedResultNames(niRFmxInstrHandle in
     stub_record *r;
     size_t need = 1;
     char *text;
-    int dflt = 0;
+    int default_exists = 0;
     RESOLVE(instrumentHandle, selectorString);
     for (r = p.signal->records; r; r = r->next)
         if (r->name[0]) need += strlen(r->name) + 1;
     text = (char *)calloc(need, 1);
     if (!text) return stub_error(s, STUB_ERROR_INVALID_ARGUMENT, "Out of memory listing result names.");
     for (r = p.signal->records; r; r = r->next) {
-        if (!r->name[0]) { dflt = 1; continue; }
+        if (!r->name[0]) { default_exists = 1; continue; }
         if (text[0]) strcat(text, ",");
         strcat(text, r->name);
     }
     if (actualResultNamesSize) *actualResultNamesSize = (int32)strlen(text) + 1;
-    if (defaultResultExists) *defaultResultExists = dflt;
+    if (defaultResultExists) *defaultResultExists = default_exists;
     out_text(resultNames, resultNamesBufferSize, text);
     free(text);
     return 0;

@@ -161,7 +161,7 @@ static int32 channels(stub_signal *sig) { return count_of(sig, P_NUMBER_OF_CHANN
 static double channel_share_db(stub_signal *sig)
 {
     int32 n = channels(sig);
-    return n > 1 ? 10.0 * log10((double)n) : 0.0;
+    return n > 1 ? 10.0 * log10(n) : 0.0;
 }
 
 typedef struct {
@@ -432,7 +432,7 @@ static sem_offset sem_compute(const ctx *c, int32 i, int upper, double carrier)
     snprintf(rest, sizeof rest, "offset%d", (int)i);
     start = stub_get_f64(c->sel.signal, rest, P_SEM_OFFSET_START, 0);
     stop = stub_get_f64(c->sel.signal, rest, P_SEM_OFFSET_STOP, 0);
-    if (stop <= start) { start = 0.8e6 + i * 1.6e6; stop = start + 1.6e6; }
+    if (stop <= start) { start = CARRIER_BW / 2 + i * OFFSET_SPACING; stop = start + OFFSET_SPACING; }
     lo = upper ? c->sp.fc + start : c->sp.fc - stop;
     hi = upper ? c->sp.fc + stop : c->sp.fc - start;
     band(&c->sp, lo, hi, &mw, &pk, &pf);
@@ -464,27 +464,27 @@ static pvt_result pvt_compute(const ctx *c)
 {
     const float *d = c->rec->data;
     double thr = c->peak_dbm + PVT_REL_THRESHOLD, on = 0, off = 0, smax = 0, smin = 0;
-    int k, non = 0, noff = 0, kmax = 0;
+    int k, n_on = 0, n_off = 0, kmax = 0;
     pvt_result r;
     for (k = 0; k < c->n; k++) {
         double p = sample_power(d, k);
         if (dbm(p) >= thr) {
-            if (non == 0 || p > smax) { smax = p; kmax = k; }
-            if (non == 0 || p < smin) smin = p;
-            on += p; non++;
+            if (n_on == 0 || p > smax) { smax = p; kmax = k; }
+            if (n_on == 0 || p < smin) smin = p;
+            on += p; n_on++;
         } else {
-            off += p; noff++;
+            off += p; n_off++;
         }
     }
-    r.on_dbm = non ? dbm(on / non) : FLOOR_DBM;
-    r.off_dbm = noff ? dbm(off / noff) : FLOOR_DBM;
+    r.on_dbm = n_on ? dbm(on / n_on) : FLOOR_DBM;
+    r.off_dbm = n_off ? dbm(off / n_off) : FLOOR_DBM;
     r.max_dbm = c->peak_dbm; r.min_dbm = c->min_dbm;
-    r.burst_width = non * c->dx;
+    r.burst_width = n_on * c->dx;
     r.status = r.off_dbm <= PVT_OFF_LIMIT ? 1 : 0;
     r.limit = r.on_dbm + PVT_LIMIT_ABOVE_ON;
     r.seg_mean = r.on_dbm;
-    r.seg_max = non ? dbm(smax) : FLOOR_DBM;
-    r.seg_min = non ? dbm(smin) : FLOOR_DBM;
+    r.seg_max = n_on ? dbm(smax) : FLOOR_DBM;
+    r.seg_min = n_on ? dbm(smin) : FLOOR_DBM;
     r.seg_margin = r.limit - r.seg_max;
     r.seg_margin_time = c->x0 + kmax * c->dx;
     r.seg_status = r.seg_margin >= 0 ? 1 : 0;

@@ -21,7 +21,6 @@ typedef uint32_t uInt32;
 typedef int64_t int64;
 typedef float float32;
 typedef double float64;
-typedef int32 RFmxTDSCDMAMXBoolean;
 typedef void *niRFmxInstrHandle;
 typedef struct { float32 real; float32 imaginary; } RFmxTDSCDMAMXComplexSingle;
 
